@@ -54,13 +54,9 @@ namespace TorleLia
             bool bResult = false;
 
             string strPathParam = System.Windows.Forms.Application.ExecutablePath;
-            int intPathSize = strPathParam.Length;
-            // This strips the last 18 characters of the executable path, which is the length of
-            // "TorleLia.exe". For example, "C:\\Tools\\TorleLia.exe" becomes
-            // "C:\\Tools\\" + "Settings.xml". With any other executable name, the path comes out
-            // wrong.
-            intPathSize = intPathSize - 18;
-            fileName = strPathParam.Substring(0, intPathSize) + "Settings.xml";
+            // Settings.xml sits in the folder of the executable, whatever its name. For example,
+            // "C:\\Tools\\TorleLia.exe" gives "C:\\Tools\\Settings.xml".
+            fileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(strPathParam), "Settings.xml");
 
             // XMLで保存
             System.Xml.XmlDocument doc = new System.Xml.XmlDocument();
@@ -127,9 +123,7 @@ namespace TorleLia
             bool bResult = false;
 
             string strPathParam = System.Windows.Forms.Application.ExecutablePath;
-            int intPathSize = strPathParam.Length;
-            intPathSize = intPathSize - 18;
-            fileName = strPathParam.Substring(0, intPathSize) + "Settings.xml";
+            fileName = System.IO.Path.Combine(System.IO.Path.GetDirectoryName(strPathParam), "Settings.xml");
  
             // ファイルの存在チェック：なければ処理を抜ける
             if (!System.IO.File.Exists(fileName))

@@ -111,7 +111,6 @@ namespace TorleLia
 			WriteTimeout	= 1000;
 			RtsEnable		= true;								//  RTS ON/OFF
 			DtrEnable		= true;								//  DTR ON/OFF
-			ReceivedBytesThreshold = 1;
 			Encoding		= System.Text.Encoding.ASCII;
 			NewLine			= "\r\n";
 

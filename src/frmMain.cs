@@ -458,7 +458,6 @@ namespace TorleLia
         private System.Windows.Forms.Label label128;
         private System.Windows.Forms.Label label127;
         private System.Windows.Forms.Label label126;
-        private System.Windows.Forms.Button btnPatternInit;
         private System.Windows.Forms.Label label130;
         private System.Windows.Forms.NumericUpDown nudPatternZoom;
         private System.Windows.Forms.NumericUpDown nudPatternZoomV;
@@ -479,14 +478,7 @@ namespace TorleLia
         private System.Windows.Forms.NumericUpDown nudPatternKeySlice;
         private System.Windows.Forms.ComboBox cboPatternPriolity;
         private System.Windows.Forms.GroupBox gboPatSaveLoad;
-        private System.Windows.Forms.Button btnPatternSave;
-        private System.Windows.Forms.Button btnPatternLoad;
         private System.Windows.Forms.Label label129;
-        private System.Windows.Forms.ComboBox cboPSBackUp;
-        private System.Windows.Forms.Label lblPatternPriolity4;
-        private System.Windows.Forms.Label lblPatternPriolity3;
-        private System.Windows.Forms.Label lblPatternPriolity2;
-        private System.Windows.Forms.Label lblPatternPriolity1;
         private System.Windows.Forms.Label label137;
         private System.Windows.Forms.Label label136;
         private System.Windows.Forms.GroupBox gboPatFadKey;
@@ -539,9 +531,8 @@ namespace TorleLia
         Point InitOutputScreenPoint;
         Size InitOutputScreenSize;
         /// <summary>
-        /// This starts as CursorBorderDefault cast to the enum. 10 is 0x0A, which shares no bit
-        /// with Left, Right, Top or Bottom, so a test of any side flag is false until this field is
-        /// assigned again.
+        /// This starts as CursorBorderDefault cast to the enum. 10 names no grip direction, so no
+        /// test of a direction is true until this field is assigned again.
         /// </summary>
         GripAdjust AdjustPosition = (GripAdjust)CursorBorderDefault;
         /// <summary>
@@ -554,29 +545,6 @@ namespace TorleLia
         /// load.
         /// </summary>
         bool downflag = false; //フェーダー用
-
-        /// <summary>
-        /// FlagsAttribute lets grip directions combine into one value. A corner grip is two sides
-        /// together, for example Left | Top = 0x10 | 0x40 = 0x50, and each side is tested by its
-        /// own bit.
-        /// </summary>
-        [FlagsAttribute()]
-        enum GripAdjust
-        {
-            /// <summary>
-            /// NONE is zero, so it carries no bit and cannot be found with a HasFlag-style test.
-            /// Compare to it directly.
-            /// </summary>
-            NONE   = 0x00000000,
-            /// <summary>
-            /// The side values are single, separate bits so any mix of them stays distinct: Left
-            /// 0x10, Right 0x20, Top 0x40, Bottom 0x80.
-            /// </summary>
-            Left   = 0x00000010,
-            Right  = 0x00000020,
-            Top    = 0x00000040,
-            Bottom = 0x00000080,
-        };
 
         /// <summary>
         /// This flag marks that a resize, not a move, is in progress. It starts false.
