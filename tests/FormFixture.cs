@@ -1,9 +1,10 @@
 using System;
+using System.Diagnostics;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Threading;
 using System.Windows.Forms;
-using TorleLia;
 using Xunit;
 
 namespace TorleLia.Tests
@@ -11,13 +12,17 @@ namespace TorleLia.Tests
     /// <summary>
     /// The one frmMain of the test process (FENLEVELCommand holds UDP port 1301 while it lives).
     /// It runs on its own thread under Application.Run, as Program starts it; tests reach it
-    /// through Ui(), which runs their code on that thread.
+    /// through Ui(), which runs their code on that thread. The device stand-in of stubs/ runs
+    /// beside it on StandInPort.
     /// </summary>
     public sealed class FormFixture : IDisposable
     {
+        public const int StandInPort = 1390;
         public readonly frmMain Form;
         public readonly bool StartedWithoutDialog;
         public readonly string StartCommunication;
+        public readonly StandIn Device = new StandIn();
+        private readonly Process standIn;
         private readonly Thread ui;
 
         public static string SettingsPath
@@ -27,6 +32,17 @@ namespace TorleLia.Tests
 
         public FormFixture()
         {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "TorleLia.csproj")))
+            {
+                root = Path.GetDirectoryName(root);
+            }
+            standIn = Process.Start(new ProcessStartInfo("mono", "stubs/DeviceStandIn/bin/Debug/net48/DeviceStandIn.exe " + StandInPort)
+            {
+                WorkingDirectory = root,
+                UseShellExecute = false,
+            });
+
             File.Delete(SettingsPath);
             frmMain form = null;
             ManualResetEvent shown = new ManualResetEvent(false);
@@ -54,15 +70,125 @@ namespace TorleLia.Tests
             Form.Invoke(a);
         }
 
+        /// <summary>Starts a on the form's thread without waiting for it, for a job that opens a dialog.</summary>
+        public void Begin(Action a)
+        {
+            Form.BeginInvoke(a);
+        }
+
         public T Get<T>(string field)
         {
             return (T)typeof(frmMain).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+        }
+
+        public void Set(string field, object value)
+        {
+            typeof(frmMain).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, value);
+        }
+
+        /// <summary>Calls one of frmMain's own methods (a handler, say) on the form's thread.</summary>
+        public object Call(string method, params object[] args)
+        {
+            return Ui(() => typeof(frmMain).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(Form, args));
+        }
+
+        public void WaitFor(Func<bool> condition, int milliseconds = 20000)
+        {
+            Stopwatch sw = Stopwatch.StartNew();
+            while (!Ui(condition))
+            {
+                Assert.True(sw.ElapsedMilliseconds < milliseconds, "timed out");
+                Thread.Sleep(50);
+            }
+        }
+
+        /// <summary>Waits for a dialog that the form has opened over itself and returns it.</summary>
+        public Form Dialog(Func<Form, bool> match = null)
+        {
+            Form found = null;
+            WaitFor(() => (found = Application.OpenForms.Cast<Form>().FirstOrDefault(o => o != Form && o.Visible && (match == null || match(o)))) != null);
+            return found;
+        }
+
+        /// <summary>Answers the open message box and returns its text.</summary>
+        public string Answer(DialogResult result)
+        {
+            Form box = Dialog(o => o.GetType().Name == "MessageBoxForm");
+            return Ui(() =>
+            {
+                box.DialogResult = result;
+                return (string)box.GetType().GetField("msgbox_text", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(box);
+            });
+        }
+
+        /// <summary>Types a path into the open file dialog and presses its Open / Save button.</summary>
+        public void ChooseFile(string path)
+        {
+            Form box = Dialog(o => o.GetType().Name == "DialogForm");
+            Ui(() =>
+            {
+                box.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
+                box.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
+            });
+        }
+
+        public string Communication
+        {
+            get { return Ui(() => Get<ToolStripStatusLabel>("Communication").Text); }
+        }
+
+        /// <summary>
+        /// Brings the form online against the stand-in as a user does: 設定 > 通信設定, internal
+        /// LAN, 127.0.0.1 and the stand-in's port, OK.
+        /// </summary>
+        public void Online()
+        {
+            if (Communication == "オンライン")
+            {
+                return;
+            }
+            Begin(() => Get<ToolStripMenuItem>("通信設定ToolStripMenuItem").PerformClick());
+            Form dialog = Dialog(o => o is frmProperty);
+            Ui(() =>
+            {
+                Control[] c = dialog.Controls.Find("radInternalLAN", true);
+                ((RadioButton)c[0]).Checked = true;
+                foreach (string name in new[] { "nudInLanIPAddress1", "nudInLanIPAddress2", "nudInLanIPAddress3", "nudInLanIPAddress4", "nudInLanPortNum" })
+                {
+                    ((NumericUpDown)dialog.Controls.Find(name, true)[0]).Value = name == "nudInLanIPAddress1" ? 127 : name == "nudInLanIPAddress4" ? 1 : name == "nudInLanPortNum" ? StandInPort : 0;
+                }
+                ((Button)dialog.Controls.Find("btnOK", true)[0]).PerformClick();
+            });
+            WaitFor(() => Get<ToolStripStatusLabel>("Communication").Text == "オンライン");
         }
 
         public void Dispose()
         {
             Ui(() => Form.Close());
             ui.Join(10000);
+            standIn.Kill();
+        }
+    }
+
+    /// <summary>Asks the running stand-in what it holds, as the program would, by UDP.</summary>
+    public sealed class StandIn
+    {
+        public string Ask(string command)
+        {
+            using (System.Net.Sockets.UdpClient udp = new System.Net.Sockets.UdpClient(0))
+            {
+                udp.Client.ReceiveTimeout = 2000;
+                byte[] data = System.Text.Encoding.UTF8.GetBytes(command + "\r");
+                udp.Send(data, data.Length, "127.0.0.1", FormFixture.StandInPort);
+                System.Net.IPEndPoint from = null;
+                return System.Text.Encoding.UTF8.GetString(udp.Receive(ref from)).TrimEnd('\r');
+            }
+        }
+
+        /// <summary>The value a get returns, e.g. Value("#p1aA00000") for what "#p1Aa…" set.</summary>
+        public int Value(string get)
+        {
+            return int.Parse(Ask(get).Substring(5));
         }
     }
 
