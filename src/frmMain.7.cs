@@ -353,9 +353,8 @@ namespace TorleLia
 					if (iPatternSelect > 0 && iPatternSelect < 9) {
 						radPSPatternSelect[iPatternSelect - 1].Checked = true;
 					}
-					// This test lets through inputs 1..3 only, so input 4 leaves the radio button
-					// unchanged.
-					if (iInputSelect > 0 && iInputSelect < 4) {
+					// Inputs 1..4 each check their own radio button.
+					if (iInputSelect > 0 && iInputSelect < 5) {
 						radPSInputSelect[iInputSelect - 1].Checked = true;
 					}
 				}
