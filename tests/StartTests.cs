@@ -1,3 +1,4 @@
+using System.Windows.Forms;
 using Xunit;
 
 namespace TorleLia.Tests
@@ -17,6 +18,17 @@ namespace TorleLia.Tests
         {
             Assert.True(f.StartedWithoutDialog);
             Assert.Equal("オフライン", f.StartCommunication);
+        }
+
+        [Fact]
+        public void DeviceInformationShowsTheVersionReply()
+        {
+            f.Online();
+            f.Begin(() => f.Get<ToolStripMenuItem>("本体情報ToolStripMenuItem").PerformClick());
+            frmDeviceInformation info = (frmDeviceInformation)f.Dialog(o => o is frmDeviceInformation);
+            f.Ui(() => info.Close());
+            Assert.Contains("IN-1 BNC-IN", info.DevInfo);
+            Assert.Contains("PROG V4.0", info.DevInfo);
         }
     }
 }
