@@ -22,13 +22,15 @@ namespace TorleLia.Tests
         {
             f.Begin(() => f.Get<Button>(button).PerformClick());
             Form dialog = f.Dialog(o => o.GetType().Name == "DialogForm");
-            f.Ui(() =>
+            Control swatch = f.Ui(() => dialog.Controls.Cast<Control>().First(c => c.GetType().Name == "BaseColorControl").Controls.Cast<Control>()
+                .First(c => ((Color)c.GetType().GetField("internalcolor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c)).ToArgb() == colour.ToArgb()));
+            // The dialog sets its start colour once it is up; click until the swatch's colour shows.
+            f.WaitFor(() =>
             {
-                Control swatch = dialog.Controls.Cast<Control>().First(c => c.GetType().Name == "BaseColorControl").Controls.Cast<Control>()
-                    .First(c => ((Color)c.GetType().GetField("internalcolor", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(c)).ToArgb() == colour.ToArgb());
                 typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(swatch, new object[] { EventArgs.Empty });
-                dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick();
+                return dialog.Controls.OfType<TextBox>().Skip(3).Select(t => t.Text).SequenceEqual(new[] { colour.R, colour.G, colour.B }.Select(v => v.ToString()));
             });
+            f.Ui(() => dialog.Controls.OfType<Button>().First(b => b.Text == "OK").PerformClick());
         }
 
         private void Update()
@@ -57,8 +59,7 @@ namespace TorleLia.Tests
             f.Ui(() => f.Get<TabControl>("tabScreen").SelectedTab = f.Get<TabPage>("tabPageAdjustment"));
             Color brown = Color.FromArgb(128, 64, 0);
             Pick("btnOutputColor", brown);
-            Assert.Equal(brown, f.Ui(() => f.Get<Button>("btnOutputColor").BackColor));
-            Assert.Equal(brown.ToArgb(), f.Ui(() => f.Get<Panel>("pnlOutputImage").BackColor.ToArgb()));
+            f.WaitFor(() => f.Get<Button>("btnOutputColor").BackColor == brown && f.Get<Panel>("pnlOutputImage").BackColor == brown);
             // luminance 25, saturation 100, hue 30
             f.WaitFor(() => f.Device.Value("#o0bA00000") == -25 && f.Device.Value("#o0bB00000") == 100 && f.Device.Value("#o0bC00000") == 30);
             f.Ui(() => f.Get<Button>("btnOutputColor").BackColor = Color.White);
