@@ -85,12 +85,11 @@ namespace TorleLia
                 }
                 else
                 {
-                    // The input whose priority is 1 becomes the selected input. Every read after
-                    // this loop uses iInputSelect.
-                    if (dIntTmp == 1)
+                    // The selected input's own priority is shown in the priority box. Every read
+                    // after this loop uses iInputSelect.
+                    if (i + 1 == iInputSelect)
                     {
                         radPSInputSelect[i].Checked = true;
-                        iInputSelect = i + 1;
                         cboPatternPriolity.Text = dIntTmp.ToString();
                     }
                 }
@@ -727,6 +726,7 @@ namespace TorleLia
                 if (!blFlag)
                 {
                     MessageBox.Show("パターンロードに失敗しました", "Error", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    ScreenWaiting(false);
                     return;
                 }
                 // Waits for communication to go idle before the pattern is read back.

@@ -181,7 +181,7 @@ namespace TorleLia
 		private void btnOutBankInit_Click(object sender, EventArgs e)
 		{
 			// Both confirmations are asked even when communication is off; the command is only
-			// sent when it is on.
+			// sent when it is on, and communication is then turned off as the warning says.
 			if (MessageBox.Show("バンクを初期化します。\n実行してよろしいですか？", "確認", MessageBoxButtons.OKCancel) == DialogResult.OK)
 			{
 				if (MessageBox.Show("本体の通信設定が初期化されるため、通信をオフします。", "警告", MessageBoxButtons.OKCancel) == DialogResult.OK)
@@ -189,6 +189,7 @@ namespace TorleLia
 					if (this.bCommEnable)
 					{
 						this.mvt4.SetNumInitialization();
+						this.ViewCommStatus(false);
 					}
 				}
 			}
@@ -203,6 +204,7 @@ namespace TorleLia
 					if (this.bCommEnable)
 					{
 						this.mvt4.SetInitialization();
+						this.ViewCommStatus(false);
 					};
 				}
 			}
