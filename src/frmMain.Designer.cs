@@ -467,7 +467,7 @@ namespace TorleLia
             0,
             0});
 			this.nudOutTran.Minimum = new decimal(new int[] {
-            18,
+            10,
             0,
             0,
             0});
