@@ -43,6 +43,19 @@ namespace TorleLia.Tests
                 UseShellExecute = false,
             });
 
+            for (int i = 0; ; i++)
+            {
+                try
+                {
+                    Device.Ask("#vA0000");
+                    break;
+                }
+                catch (System.Net.Sockets.SocketException)
+                {
+                    Assert.True(i < 20, "the stand-in does not answer");
+                }
+            }
+
             File.Delete(SettingsPath);
             frmMain form = null;
             ManualResetEvent shown = new ManualResetEvent(false);
