@@ -2035,6 +2035,8 @@ namespace TorleLia
             if (bRet)
             {
                 Int32.TryParse(OUTMSG.Substring(5, 5), out GetRead);
+                // The device value is one more than the pixel count (SetPixel adds 1).
+                GetRead -= 1;
             }
 
             return bRet;
@@ -2059,6 +2061,8 @@ namespace TorleLia
             if (bRet)
             {
                 Int32.TryParse(OUTMSG.Substring(5, 5), out GetRead);
+                // The device value is one more than the pixel count (SetVerticalPixel adds 1).
+                GetRead -= 1;
             }
 
             return bRet;
@@ -2753,9 +2757,8 @@ namespace TorleLia
             {
                 if (Int32.TryParse(OUTMSG.Substring(5, 5), out GetRead))
                 {
-                    // The value is divided by 4 here as well, the same operation
-                    // SetOnScreanHorizontal applies before sending, not its inverse.
-                    GetRead = GetRead / 4;
+                    // SetOnScreanHorizontal sends the position divided by 4, so it is multiplied back.
+                    GetRead = GetRead * 4;
                 }
                 else
                 {
@@ -2787,8 +2790,8 @@ namespace TorleLia
             {
                 if (Int32.TryParse(OUTMSG.Substring(5, 5), out GetRead))
                 {
-                    // The value is divided by 4 here as well, the same as on the set side.
-                    GetRead = GetRead / 4;
+                    // The set side divides by 4, so the reply is multiplied back.
+                    GetRead = GetRead * 4;
                 }
                 else
                 {

@@ -117,8 +117,8 @@ namespace TorleLia
             this.nudOverScan.Increment = new decimal(new int[] {
 								   1,
 								   0,
-								   65536,
-								   0});
+								   0,
+								   65536});
             this.nudOverScan.Location = new System.Drawing.Point(157, 90);
             this.nudOverScan.Maximum = new decimal(new int[] {
 							   15,
@@ -745,8 +745,8 @@ namespace TorleLia
             this.nudHTrimL.Increment = new decimal(new int[] {
 							 1,
 							 0,
-							 65536,
-							 0});
+							 0,
+							 65536});
             this.nudHTrimL.Location = new System.Drawing.Point(142, 17);
             this.nudHTrimL.Name = "nudHTrimL";
             this.nudHTrimL.Size = new System.Drawing.Size(73, 19);
@@ -769,8 +769,8 @@ namespace TorleLia
             this.nudHTrimR.Increment = new decimal(new int[] {
 							 1,
 							 0,
-							 65536,
-							 0});
+							 0,
+							 65536});
             this.nudHTrimR.Location = new System.Drawing.Point(142, 42);
             this.nudHTrimR.Maximum = new decimal(new int[] {
 							 0,
@@ -803,8 +803,8 @@ namespace TorleLia
             this.nudVTrimU.Increment = new decimal(new int[] {
 							 1,
 							 0,
-							 65536,
-							 0});
+							 0,
+							 65536});
             this.nudVTrimU.Location = new System.Drawing.Point(142, 67);
             this.nudVTrimU.Name = "nudVTrimU";
             this.nudVTrimU.Size = new System.Drawing.Size(73, 19);
@@ -827,8 +827,8 @@ namespace TorleLia
             this.nudVTrimD.Increment = new decimal(new int[] {
 							 1,
 							 0,
-							 65536,
-							 0});
+							 0,
+							 65536});
             this.nudVTrimD.Location = new System.Drawing.Point(142, 91);
             this.nudVTrimD.Maximum = new decimal(new int[] {
 							 0,
@@ -876,8 +876,8 @@ namespace TorleLia
             this.nudZoomV.Increment = new decimal(new int[] {
 							 1,
 							 0,
-							 65536,
-							 0});
+							 0,
+							 65536});
             this.nudZoomV.Location = new System.Drawing.Point(137, 71);
             this.nudZoomV.Minimum = new decimal(new int[] {
 							 100,
@@ -905,8 +905,8 @@ namespace TorleLia
             this.nudZoomH.Increment = new decimal(new int[] {
 							 1,
 							 0,
-							 65536,
-							 0});
+							 0,
+							 65536});
             this.nudZoomH.Location = new System.Drawing.Point(137, 46);
             this.nudZoomH.Minimum = new decimal(new int[] {
 							 100,
@@ -1139,8 +1139,8 @@ namespace TorleLia
             this.nudSaturation.Increment = new decimal(new int[] {
 							  5,
 							  0,
-							  65536,
-							  0});
+							  0,
+							  65536});
             this.nudSaturation.Location = new System.Drawing.Point(142, 64);
             this.nudSaturation.Maximum = new decimal(new int[] {
 							   150,
@@ -1168,8 +1168,8 @@ namespace TorleLia
             this.nudSetup.Increment = new decimal(new int[] {
 						      5,
 						      0,
-						      65536,
-						      0});
+						      0,
+						      65536});
             this.nudSetup.Location = new System.Drawing.Point(142, 39);
             this.nudSetup.Maximum = new decimal(new int[] {
 						    25,
@@ -1202,8 +1202,8 @@ namespace TorleLia
             this.nudContrast.Increment = new decimal(new int[] {
 						      5,
 						      0,
-						      65536,
-						      0});
+						      0,
+						      65536});
             this.nudContrast.Location = new System.Drawing.Point(142, 16);
             this.nudContrast.Maximum = new decimal(new int[] {
 						    150,
@@ -1278,14 +1278,14 @@ namespace TorleLia
             this.numInputAspectRatio2.Increment = new decimal(new int[] {
 								  5,
 								  0,
-								  65536,
-								  0});
+								  0,
+								  65536});
             this.numInputAspectRatio2.Location = new System.Drawing.Point(137, 40);
             this.numInputAspectRatio2.Maximum = new decimal(new int[] {
 								   995,
 								   0,
-								   65536,
-								   0});
+								   0,
+								   65536});
             this.numInputAspectRatio2.Minimum = new decimal(new int[] {
 								   20,
 								   0,
@@ -1298,8 +1298,8 @@ namespace TorleLia
             this.numInputAspectRatio2.Value = new decimal(new int[] {
 								  995,
 								  0,
-								  65536,
-								  0});
+								  0,
+								  65536});
             this.numInputAspectRatio2.ValueChanged += new System.EventHandler(this.numInputAspectRatio2_ValueChanged);
             // 
             // label5

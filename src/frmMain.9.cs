@@ -26,25 +26,13 @@ namespace TorleLia
 
             // SC＆AS問い合わせ
             mvt4.GetAspect(this.iInputSelect, out iRetAspect, out dRetSize);
-            // The reply is used by its absolute value, so a negative reply from 0 to -6 selects
-            // the same entry as its positive twin. For example, -3 selects index 3.
-            if (	(Math.Abs( iRetAspect ) < 7)
-				&&	(0 <= Math.Abs( iRetAspect )) )
+            // GetAspect gives the mode 0..8 itself; for 7 (vertical) and 8 (horizontal) dRetSize is
+            // the percentage, shown in both ratio boxes so that what is sent back is the unit's.
+            this.cboInputAspectRatio2.SelectedIndex = iRetAspect;
+            if (iRetAspect >= 7)
             {
-                // Only replies whose absolute value is 0 to 6 reach this line, so the index stays
-                // within the first seven entries of the list.
-                this.cboInputAspectRatio2.SelectedIndex = Math.Abs( iRetAspect );
-            }
-            else if( iRetAspect < 0 )
-            {
-				// A negative reply whose absolute value is 7 or more lands on index 8. For
-				// example, -9 selects 8.
-				this.cboInputAspectRatio2.SelectedIndex = 8;
-            }
-            else
-            {
-				// A positive reply of 7 or more lands on index 7. For example, 12 selects 7.
-				this.cboInputAspectRatio2.SelectedIndex = 7;
+                this.numInputAspectRatio.Value = (decimal)dRetSize;
+                this.numInputAspectRatio2.Value = (decimal)dRetSize;
             }
 
             // YC＆BC,PB＆VB,CC(IS)問い合わせ
@@ -207,9 +195,8 @@ namespace TorleLia
             if( this.mvt4.GetContrast(this.iInputSelect, out iRetNoArr ) == true )
             {
                 // The device reports contrast on a doubled scale centred on 0, and the screen
-                // shows it centred on 100. Integer division truncates toward zero: 40 gives 120,
-                // -40 gives 80, 5 gives 102, and -5 gives 98.
-                int iData = (iRetNoArr / 2) + 100;
+                // shows it centred on 100 in 0.5 steps: 40 gives 120, 41 gives 120.5, -5 gives 97.5.
+                decimal iData = ((decimal)iRetNoArr / 2) + 100;
                 // The range is checked on the converted value, not on the raw reply.
                 if (this.nudContrast.Minimum <= iData && iData <= this.nudContrast.Maximum)
                 {
@@ -231,8 +218,8 @@ namespace TorleLia
             if( this.mvt4.GetSetUpLevel(this.iInputSelect, out iRetNoArr ) == true )
             {
                 // Setup uses the same halving as contrast but without the offset. For example, 30
-                // gives 15, and 7 gives 3.
-                int iData = iRetNoArr / 2;
+                // gives 15, and 7 gives 3.5.
+                decimal iData = (decimal)iRetNoArr / 2;
                 if (this.nudSetup.Minimum <= iData && iData <= this.nudSetup.Maximum)
                 {
                     this.nudSetup.Value = iData;
@@ -253,7 +240,7 @@ namespace TorleLia
             {
                 // Saturation uses the same conversion as contrast. For example, a raw 20 gives
                 // 110.
-                int iData = (iRetNoArr / 2) + 100;
+                decimal iData = ((decimal)iRetNoArr / 2) + 100;
                 if (this.nudSaturation.Minimum <= iData && iData <= this.nudSaturation.Maximum)
                 {
                     this.nudSaturation.Value = iData;
