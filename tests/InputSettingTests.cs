@@ -285,6 +285,32 @@ namespace TorleLia.Tests
         }
 
         [Fact]
+        public void InputBoardCanBeChosenOffline()
+        {
+            Show(1);
+            Tab("tabPageAdjustment");
+            Click("btnOnline");
+            Tab("tabInputSetting");
+            Assert.Equal("オフライン", f.Communication);
+            ComboBox board = f.Get<ComboBox>("cboISInputBoard");
+            Assert.True(f.Ui(() => board.Enabled));
+            f.Ui(() => { board.SelectedIndex = 2; });
+            Assert.Equal("SDI-IN", f.Ui(() => f.Get<string[]>("InputBoard")[0]));
+            Assert.Equal(2, Indexes("cboInputBoard")[0]);
+            f.Online();
+        }
+
+        [Fact]
+        public void ReenteringTheTabShowsWhatTheUnitHolds()
+        {
+            Show(1);
+            Tab("tabPageControl");
+            f.Device.Ask("#i1Be+0013");
+            Tab("tabInputSetting");
+            Assert.Equal(13, Values("nudSharpness")[0]);
+        }
+
+        [Fact]
         public void HorizontalAspectPercentageShowsAsSetAndViewingLeavesIt()
         {
             Show(1);
