@@ -648,10 +648,12 @@ namespace TorleLia
         private void lblInputImage_MouseDown(object sender, MouseEventArgs e)
         {
             InitCursorPosition = Cursor.Position;
-            InitLocation = ((Label)sender).Location;
             // The label's TabIndex is used as the input number, so it must be 0 to 3 to index
             // radInputNum.
             radInputNum[((Label)sender).TabIndex].Checked = true;  //選択中アイコンの表示
+            // The drag moves the grip, so it starts from the grip of the input just selected,
+            // not from the picture 5 px inside it.
+            InitLocation = lblGrip.Location;
             if (e.Button == MouseButtons.Left)
             {
                 downflag = true;

@@ -524,9 +524,12 @@ namespace TorleLia
 
 		private void OutputScreenSizeChange()
 		{
+			// The preview stays inside its box at start: the box's full height for an output no
+			// wider than the box, and for a wider one the box's full width with less height.
+			pnlOutputImage.Height = Math.Min(InitOutputScreenSize.Height, (int) (InitOutputScreenSize.Width / MIXVT4Data.OutputPicture.AspectRatio));
 			pnlOutputImage.Width = (int) (pnlOutputImage.Height * MIXVT4Data.OutputPicture.AspectRatio);
-			pnlFaderImage.Width = pnlOutputImage.Width;
-			lblFaderStatus.Width = pnlFaderImage.Width;
+			pnlFaderImage.Size = pnlOutputImage.Size;
+			lblFaderStatus.Size = pnlFaderImage.Size;
 			Point tmpPoint = InitOutputScreenPoint;
 			// Keeps the narrowed panel centred on its original box. For example, with an original
 			// width of 400 and a new width of 300, it shifts right by (1 - 0.75) / 2 * 400 = 50.
@@ -722,6 +725,15 @@ namespace TorleLia
 		{
 			this.Cursor = Cursors.WaitCursor;
 			RadioButton radPattern = (RadioButton) sender;
+			if (radPattern.Checked && bCommEnable)
+			{
+				// The zoom and position on screen still belong to the pattern selected so far; the
+				// cycle thread sends them under that pattern's number before the number changes.
+				while (ZoomSize1 != ZoomSize || MoveHorizontal1 != MoveHorizontal || MoveVertical1 != MoveVertical)
+				{
+					System.Threading.Thread.Sleep(CursorBorderDefault);
+				}
+			}
 			iPatternSelect = radPattern.TabIndex;
 			if (radPattern.Checked)
 			{
@@ -842,14 +854,15 @@ namespace TorleLia
 		{
 			Point pntCenter = new Point();
 			// The zoom is taken from whichever side fills the output first. It is width when the
-			// input is wider than the output and height otherwise.
+			// input is wider than the output and height otherwise. Zoom and positions are kept to
+			// the one decimal the controls show, which is also what the unit is sent.
 			if (AspectRatio > MIXVT4Data.OutputPicture.AspectRatio)
 			{
-				numInputZoom.Value = (decimal) (((double) ImageSize.Width / pnlOutputImage.Width) * 100);
+				numInputZoom.Value = Math.Round((decimal) (((double) ImageSize.Width / pnlOutputImage.Width) * 100), 1);
 			}
 			else
 			{
-				numInputZoom.Value = (decimal) (((double) ImageSize.Height / pnlOutputImage.Height) * 100);
+				numInputZoom.Value = Math.Round((decimal) (((double) ImageSize.Height / pnlOutputImage.Height) * 100), 1);
 			}
 			pntCenter.X = ImageLocation.X + ImageSize.Width / 2;
 			pntCenter.Y = ImageLocation.Y + ImageSize.Height / 2;
@@ -879,7 +892,7 @@ namespace TorleLia
 			{
 				decMoveHorizontal = new decimal(-100);
 			}
-			numInputHorizontal.Value = decMoveHorizontal;
+			numInputHorizontal.Value = Math.Round(decMoveHorizontal, 1);
 
 			if (decMoveVertical > new decimal(100))
 			{
@@ -889,7 +902,7 @@ namespace TorleLia
 			{
 				decMoveVertical = new decimal(-100);
 			}
-			numInputVertical.Value = decMoveVertical;
+			numInputVertical.Value = Math.Round(decMoveVertical, 1);
 		}
 
 		private void Size2Aspect(Size ImageSize)

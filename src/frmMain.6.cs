@@ -679,7 +679,7 @@ namespace TorleLia
 			}
 
 			int.TryParse(cboPatternData.Text, out patternData);
-			if(patternData < 1 || patternData > 63)				//パターン
+			if(patternData < 1 || patternData > 8)				//パターン
 			{
 				MessageBox.Show("パターンは1～8を指定してください", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
@@ -763,127 +763,150 @@ namespace TorleLia
 				{
 					bCommAction = true;
 
-					if(MoveHorizontal1 != MoveHorizontal)            //水平
+					// A value can change again while it is being sent (a drag, a spin, a quick
+					// series of selections), so each is read once and its shadow takes the value
+					// that was sent; a newer one goes out on the next pass.
+					double dSend = MoveHorizontal;
+					int iSend;
+					if(MoveHorizontal1 != dSend)            //水平
 					{
-						mvt4.SetZoomHorizontal(MoveHorizontal, iInputSelect, iPatternSelect);
-						MoveHorizontal1 = MoveHorizontal;
+						mvt4.SetZoomHorizontal(dSend, iInputSelect, iPatternSelect);
+						MoveHorizontal1 = dSend;
 					}
-					if(MoveVertical1 != MoveVertical)            //垂直
+					dSend = MoveVertical;
+					if(MoveVertical1 != dSend)            //垂直
 					{
-						mvt4.SetZoomVertical(MoveVertical, iInputSelect, iPatternSelect);
-						MoveVertical1 = MoveVertical;
+						mvt4.SetZoomVertical(dSend, iInputSelect, iPatternSelect);
+						MoveVertical1 = dSend;
 					}
-					if(ZoomSize1 != ZoomSize)                    //縮小率
+					dSend = ZoomSize;
+					if(ZoomSize1 != dSend)                    //縮小率
 					{
-						mvt4.SetZoomSize(ZoomSize, iInputSelect, iPatternSelect);
-						ZoomSize1 = ZoomSize;
+						mvt4.SetZoomSize(dSend, iInputSelect, iPatternSelect);
+						ZoomSize1 = dSend;
 					}
-					if(iInputSelect1 != iInputSelect)            //入力番号
+					iSend = iInputSelect;
+					if(iInputSelect1 != iSend)            //入力番号
 					{
-						mvt4.SetInputNumSelection(iInputSelect);
-						iInputSelect1 = iInputSelect;
+						mvt4.SetInputNumSelection(iSend);
+						iInputSelect1 = iSend;
 					}
-					if(iPatternSelect1 != iPatternSelect)        //パターン番号
+					iSend = iPatternSelect;
+					if(iPatternSelect1 != iSend)        //パターン番号
 					{
-						mvt4.SetPattern(iPatternSelect);
-						iPatternSelect1 = iPatternSelect;
+						mvt4.SetPattern(iSend);
+						iPatternSelect1 = iSend;
 					}
 					// The tracking locals start at 0, so a setting whose current value is 0 is not
 					// sent on the first pass.
-					if(iResolutionMode != Resolution)			//出力画面サイズ
+					iSend = Resolution;
+					if(iResolutionMode != iSend)			//出力画面サイズ
 					{
-						mvt4.SetResolution(Resolution);
-						iResolutionMode = Resolution;
+						mvt4.SetResolution(iSend);
+						iResolutionMode = iSend;
 					}
-					if(iAspectMode != AspectMode)                //アスペクト値選択
+					iSend = AspectMode;
+					if(iAspectMode != iSend)                //アスペクト値選択
 					{
 						// Aspect modes 7 and 8 are set by sending the vertical or horizontal ratio
 						// instead of a mode code.
-						if(AspectMode == 7) 
+						if(iSend == 7) 
 						{
 							mvt4.SetVAspect(AspectV, iInputSelect);
 						}
-						else if(AspectMode == 8) 
+						else if(iSend == 8) 
 						{
 							mvt4.SetHAspect(AspectH, iInputSelect);
 						}
 						else
 						{
-							mvt4.SetAspectMode(AspectMode, iInputSelect);
+							mvt4.SetAspectMode(iSend, iInputSelect);
 						}
 
-						iAspectMode = AspectMode;
+						iAspectMode = iSend;
 					}
 
-					if(iAspectV != AspectV)                      //アスペクト比率V
+					dSend = AspectV;
+					if(iAspectV != dSend)                      //アスペクト比率V
 					{
 						// A ratio below 20, or one outside its matching mode, is not sent, but it
 						// is still recorded as seen.
-						if(AspectV >= 20 && AspectMode == 7 )
+						if(dSend >= 20 && AspectMode == 7 )
 						{
-							mvt4.SetVAspect(AspectV, iInputSelect);
+							mvt4.SetVAspect(dSend, iInputSelect);
 						}						
-						iAspectV = AspectV;
+						iAspectV = dSend;
 					}
-					if(iAspectH != AspectH)                      //アスペクト比率H
+					dSend = AspectH;
+					if(iAspectH != dSend)                      //アスペクト比率H
 					{
-						if(AspectH >= 20 && AspectMode == 8)
+						if(dSend >= 20 && AspectMode == 8)
 						{							 
-							mvt4.SetHAspect(AspectH, iInputSelect);
+							mvt4.SetHAspect(dSend, iInputSelect);
 						}						
-						iAspectH = AspectH;
+						iAspectH = dSend;
 					}
-					if(iTransition1 != iTransition)                      //変化方式
+					iSend = iTransition;
+					if(iTransition1 != iSend)                      //変化方式
 					{
-						mvt4.SetTransition(iTransition);
-						iTransition1 = iTransition;
+						mvt4.SetTransition(iSend);
+						iTransition1 = iSend;
 					}
-					if(iTransitionTime1 != iTransitionTime)          //変化時間
+					iSend = iTransitionTime;
+					if(iTransitionTime1 != iSend)          //変化時間
 					{
-						mvt4.SetTransitionTime(iTransitionTime);
-						iTransitionTime1 = iTransitionTime;
+						mvt4.SetTransitionTime(iSend);
+						iTransitionTime1 = iSend;
 					}
-					if(iWipePattern1 != iWipePattern)                //WIPE選択
+					iSend = iWipePattern;
+					if(iWipePattern1 != iSend)                //WIPE選択
 					{
-						mvt4.SetWipePattern(iWipePattern);
-						iWipePattern1 = iWipePattern;
+						mvt4.SetWipePattern(iSend);
+						iWipePattern1 = iSend;
 					}
 	
-					if(iBorderWidth1 != iBorderWidth)                //枠線幅
+					iSend = iBorderWidth;
+					if(iBorderWidth1 != iSend)                //枠線幅
 					{
-						mvt4.SetBorderWidth(iInputSelect, iPatternSelect, iBorderWidth);
-						iBorderWidth1 = iBorderWidth;
+						mvt4.SetBorderWidth(iInputSelect, iPatternSelect, iSend);
+						iBorderWidth1 = iSend;
 					}
-					if(iBorderLuminance1 != iBorderLuminance)        //枠線明度
+					iSend = iBorderLuminance;
+					if(iBorderLuminance1 != iSend)        //枠線明度
 					{
-						mvt4.SetBorderLuminance(iInputSelect, iPatternSelect, iBorderLuminance);
-						iBorderLuminance1 = iBorderLuminance;
+						mvt4.SetBorderLuminance(iInputSelect, iPatternSelect, iSend);
+						iBorderLuminance1 = iSend;
 					}
-					if(iBorderSaturation1 != iBorderSaturation)      //枠線彩度
+					iSend = iBorderSaturation;
+					if(iBorderSaturation1 != iSend)      //枠線彩度
 					{
-						mvt4.SetBorderSaturation(iInputSelect, iPatternSelect, iBorderSaturation);
-						iBorderSaturation1 = iBorderSaturation;
+						mvt4.SetBorderSaturation(iInputSelect, iPatternSelect, iSend);
+						iBorderSaturation1 = iSend;
 					}
-					if(iBorderHue1 != iBorderHue) 
+					iSend = iBorderHue;
+					if(iBorderHue1 != iSend) 
 					{
-						mvt4.SetBorderHUE(iInputSelect, iPatternSelect, iBorderHue);
-						iBorderHue1 = iBorderHue;
+						mvt4.SetBorderHUE(iInputSelect, iPatternSelect, iSend);
+						iBorderHue1 = iSend;
 					}
 
-					if(MIXVT4Data.OutputPicture.BackColor.Luminance != BackLum)      //背景明度
+					iSend = MIXVT4Data.OutputPicture.BackColor.Luminance;
+					if(iSend != BackLum)      //背景明度
 					{
-						mvt4.SetBackColorLuminance(MIXVT4Data.OutputPicture.BackColor.Luminance);
-						BackLum = MIXVT4Data.OutputPicture.BackColor.Luminance;
+						mvt4.SetBackColorLuminance(iSend);
+						BackLum = iSend;
 					}
-					if(MIXVT4Data.OutputPicture.BackColor.Saturation != BackSat)     //背景彩度
+					iSend = MIXVT4Data.OutputPicture.BackColor.Saturation;
+					if(iSend != BackSat)     //背景彩度
 					{
-						mvt4.SetBackColorLevel(MIXVT4Data.OutputPicture.BackColor.Saturation);
-						BackSat = MIXVT4Data.OutputPicture.BackColor.Saturation;
+						mvt4.SetBackColorLevel(iSend);
+						BackSat = iSend;
 					}
-					if(MIXVT4Data.OutputPicture.BackColor.Hue != BackHue)            //背景色相
+					iSend = MIXVT4Data.OutputPicture.BackColor.Hue;
+					if(iSend != BackHue)            //背景色相
 					{
-						mvt4.SetBackColorHUE(MIXVT4Data.OutputPicture.BackColor.Hue);
-						BackHue = MIXVT4Data.OutputPicture.BackColor.Hue;
+						mvt4.SetBackColorHUE(iSend);
+						BackHue = iSend;
 					}
 
 					// One-shot request: stores the current pattern into bank iSaveNum, then clears

@@ -95,6 +95,9 @@ namespace TorleLia
 						// ZOrder is stored 0-based, and the unit takes priority 1-based.
 						result = mvt4.SetDisplayPriority(MIXVT4Data.Pattern[iPaturnFor, iInputFor].ZOrder + 1, iInputFor + 1, iPaturnFor);
 					}
+					if (!result) {
+						break;
+					}
 				}
 				if (!result) {
 					break;
@@ -108,9 +111,9 @@ namespace TorleLia
 			}
 			//IN1から４
 			for (int iInput = 0; iInput < 4; iInput++) {
-				// Modes below 6 are sent as a mode number, 7 as a vertical ratio and 8 as a
-				// horizontal ratio from AspectHV. Mode 6 sends nothing.
-				if (MIXVT4Data.InputPicture[iInput].AspectMode < 6) {
+				// Modes 0 to 6 are sent as a mode number, 7 as a vertical ratio and 8 as a
+				// horizontal ratio from AspectHV.
+				if (MIXVT4Data.InputPicture[iInput].AspectMode <= 6) {
 					if (result) {
 						result = mvt4.SetAspectMode(MIXVT4Data.InputPicture[iInput].AspectMode, iInput + 1);
 					}
@@ -130,7 +133,7 @@ namespace TorleLia
 			}
 			//出力ステータス(解像度)
 			if (result) {
-				result = mvt4.SetResolution(Resolution);
+				result = mvt4.SetResolution(MIXVT4Data.OutputPicture.ResolutionMode);
 			}
 			//ページ(パターン)
 			if (result) {
@@ -142,21 +145,21 @@ namespace TorleLia
 			}
 			//トランジション
 			if (result) {
-				result = mvt4.SetTransition(iTransition);
+				result = mvt4.SetTransition(MIXVT4Data.OutputPicture.TransitionMode);
 			}
 			//オート、時間
 			if (result) {
-				result = mvt4.SetTransitionTime(iTransitionTime);
+				result = mvt4.SetTransitionTime(MIXVT4Data.OutputPicture.TransitionTime);
 			}
 			//ワイプパターン
 			if (result) {
-				result = mvt4.SetWipePattern(iWipePattern);
+				result = mvt4.SetWipePattern(MIXVT4Data.OutputPicture.WipePattern);
 			}
 			if (result) {
 				frmPd.Value = 13;
 			}
 			frmPd.Close();
-			return true;
+			return result;
 		}
 		/// <summary>
 		/// The pattern number comes from the button's TabIndex, so the four buttons need TabIndex
@@ -191,11 +194,11 @@ namespace TorleLia
 				}
 				bCommEnable = true;
 			}
-			//すべて押せるように
-			btnAutoSetup1.Enabled = true;
-			btnAutoSetup2.Enabled = true;
-			btnAutoSetup3.Enabled = true;
-			btnAutoSetup4.Enabled = true;
+			//カードのある入力はすべて押せるように
+			btnAutoSetup1.Enabled = InputBoard[0] != "NO-CARD!";
+			btnAutoSetup2.Enabled = InputBoard[1] != "NO-CARD!";
+			btnAutoSetup3.Enabled = InputBoard[2] != "NO-CARD!";
+			btnAutoSetup4.Enabled = InputBoard[3] != "NO-CARD!";
 		}
 		/// <summary>
 		/// true shows the wait cursor and locks the form, false unlocks it.
@@ -230,8 +233,10 @@ namespace TorleLia
 				}
 				Thread.Sleep(CursorBorderDefault);
 			}
-			// fail reaches failEnd only when no attempt succeeded.
+			// fail reaches failEnd only when no attempt succeeded. The cycle thread's mode still
+			// follows the tab, as below, for when オン brings the link back on this tab.
 			if (fail >= failEnd) {
+				flgCycleCtl = tabScreen.SelectedTab != tabPageControl && tabScreen.SelectedTab != tabFader;
 				ViewCommStatus(false);
 				return;
 			}
@@ -325,8 +330,7 @@ namespace TorleLia
 			// unit, with up to 5 attempts.
 			if (conpaturn > 0 && conpaturn < 9) {
 				radPatturnnum0.Checked = true;
-				iPatternSelect = conpaturn;
-				radPatturnNum[iPatternSelect - 1].Checked = true;
+				radPatturnNum[conpaturn - 1].Checked = true;
 				comChk = false;
 				fail = 0;
 				for (; fail < failEnd; fail++) {
