@@ -763,11 +763,10 @@ namespace TorleLia
 				{
 					bCommAction = true;
 
-					// A value can change again while it is being sent (a drag, a spin, a quick
-					// series of selections), so each is read once and its shadow takes the value
-					// that was sent; a newer one goes out on the next pass.
+					// A value can change again while it is being sent (a drag, a spin, quick
+					// selections), so it is read once and its shadow takes the value that was sent;
+					// a newer one goes out on the next pass.
 					double dSend = MoveHorizontal;
-					int iSend;
 					if(MoveHorizontal1 != dSend)            //水平
 					{
 						mvt4.SetZoomHorizontal(dSend, iInputSelect, iPatternSelect);
@@ -785,84 +784,76 @@ namespace TorleLia
 						mvt4.SetZoomSize(dSend, iInputSelect, iPatternSelect);
 						ZoomSize1 = dSend;
 					}
-					iSend = iInputSelect;
+					int iSend = iInputSelect;
 					if(iInputSelect1 != iSend)            //入力番号
 					{
 						mvt4.SetInputNumSelection(iSend);
 						iInputSelect1 = iSend;
 					}
-					iSend = iPatternSelect;
-					if(iPatternSelect1 != iSend)        //パターン番号
+					if(iPatternSelect1 != iPatternSelect)        //パターン番号
 					{
-						mvt4.SetPattern(iSend);
-						iPatternSelect1 = iSend;
+						mvt4.SetPattern(iPatternSelect);
+						iPatternSelect1 = iPatternSelect;
 					}
 					// The tracking locals start at 0, so a setting whose current value is 0 is not
 					// sent on the first pass.
-					iSend = Resolution;
-					if(iResolutionMode != iSend)			//出力画面サイズ
+					if(iResolutionMode != Resolution)			//出力画面サイズ
 					{
-						mvt4.SetResolution(iSend);
-						iResolutionMode = iSend;
+						mvt4.SetResolution(Resolution);
+						iResolutionMode = Resolution;
 					}
-					iSend = AspectMode;
-					if(iAspectMode != iSend)                //アスペクト値選択
+					if(iAspectMode != AspectMode)                //アスペクト値選択
 					{
 						// Aspect modes 7 and 8 are set by sending the vertical or horizontal ratio
 						// instead of a mode code.
-						if(iSend == 7) 
+						if(AspectMode == 7) 
 						{
 							mvt4.SetVAspect(AspectV, iInputSelect);
 						}
-						else if(iSend == 8) 
+						else if(AspectMode == 8) 
 						{
 							mvt4.SetHAspect(AspectH, iInputSelect);
 						}
 						else
 						{
-							mvt4.SetAspectMode(iSend, iInputSelect);
+							mvt4.SetAspectMode(AspectMode, iInputSelect);
 						}
 
-						iAspectMode = iSend;
+						iAspectMode = AspectMode;
 					}
 
-					dSend = AspectV;
-					if(iAspectV != dSend)                      //アスペクト比率V
+					if(iAspectV != AspectV)                      //アスペクト比率V
 					{
 						// A ratio below 20, or one outside its matching mode, is not sent, but it
 						// is still recorded as seen.
-						if(dSend >= 20 && AspectMode == 7 )
+						if(AspectV >= 20 && AspectMode == 7 )
 						{
-							mvt4.SetVAspect(dSend, iInputSelect);
+							mvt4.SetVAspect(AspectV, iInputSelect);
 						}						
-						iAspectV = dSend;
+						iAspectV = AspectV;
 					}
-					dSend = AspectH;
-					if(iAspectH != dSend)                      //アスペクト比率H
+					if(iAspectH != AspectH)                      //アスペクト比率H
 					{
-						if(dSend >= 20 && AspectMode == 8)
+						if(AspectH >= 20 && AspectMode == 8)
 						{							 
-							mvt4.SetHAspect(dSend, iInputSelect);
+							mvt4.SetHAspect(AspectH, iInputSelect);
 						}						
-						iAspectH = dSend;
+						iAspectH = AspectH;
 					}
-					iSend = iTransition;
-					if(iTransition1 != iSend)                      //変化方式
+					if(iTransition1 != iTransition)                      //変化方式
 					{
-						mvt4.SetTransition(iSend);
-						iTransition1 = iSend;
+						mvt4.SetTransition(iTransition);
+						iTransition1 = iTransition;
 					}
-					iSend = iTransitionTime;
-					if(iTransitionTime1 != iSend)          //変化時間
+					if(iTransitionTime1 != iTransitionTime)          //変化時間
 					{
-						mvt4.SetTransitionTime(iSend);
-						iTransitionTime1 = iSend;
+						mvt4.SetTransitionTime(iTransitionTime);
+						iTransitionTime1 = iTransitionTime;
 					}
-					iSend = iWipePattern;
-					if(iWipePattern1 != iSend)                //WIPE選択
+					if(iWipePattern1 != iWipePattern)                //WIPE選択
 					{
-						mvt4.SetWipePattern(iSend);
-						iWipePattern1 = iSend;
+						mvt4.SetWipePattern(iWipePattern);
+						iWipePattern1 = iWipePattern;
 					}
 	
 					iSend = iBorderWidth;
@@ -871,42 +862,36 @@ namespace TorleLia
 						mvt4.SetBorderWidth(iInputSelect, iPatternSelect, iSend);
 						iBorderWidth1 = iSend;
 					}
-					iSend = iBorderLuminance;
-					if(iBorderLuminance1 != iSend)        //枠線明度
+					if(iBorderLuminance1 != iBorderLuminance)        //枠線明度
 					{
-						mvt4.SetBorderLuminance(iInputSelect, iPatternSelect, iSend);
-						iBorderLuminance1 = iSend;
+						mvt4.SetBorderLuminance(iInputSelect, iPatternSelect, iBorderLuminance);
+						iBorderLuminance1 = iBorderLuminance;
 					}
-					iSend = iBorderSaturation;
-					if(iBorderSaturation1 != iSend)      //枠線彩度
+					if(iBorderSaturation1 != iBorderSaturation)      //枠線彩度
 					{
-						mvt4.SetBorderSaturation(iInputSelect, iPatternSelect, iSend);
-						iBorderSaturation1 = iSend;
+						mvt4.SetBorderSaturation(iInputSelect, iPatternSelect, iBorderSaturation);
+						iBorderSaturation1 = iBorderSaturation;
 					}
-					iSend = iBorderHue;
-					if(iBorderHue1 != iSend) 
+					if(iBorderHue1 != iBorderHue) 
 					{
-						mvt4.SetBorderHUE(iInputSelect, iPatternSelect, iSend);
-						iBorderHue1 = iSend;
+						mvt4.SetBorderHUE(iInputSelect, iPatternSelect, iBorderHue);
+						iBorderHue1 = iBorderHue;
 					}
 
-					iSend = MIXVT4Data.OutputPicture.BackColor.Luminance;
-					if(iSend != BackLum)      //背景明度
+					if(MIXVT4Data.OutputPicture.BackColor.Luminance != BackLum)      //背景明度
 					{
-						mvt4.SetBackColorLuminance(iSend);
-						BackLum = iSend;
+						mvt4.SetBackColorLuminance(MIXVT4Data.OutputPicture.BackColor.Luminance);
+						BackLum = MIXVT4Data.OutputPicture.BackColor.Luminance;
 					}
-					iSend = MIXVT4Data.OutputPicture.BackColor.Saturation;
-					if(iSend != BackSat)     //背景彩度
+					if(MIXVT4Data.OutputPicture.BackColor.Saturation != BackSat)     //背景彩度
 					{
-						mvt4.SetBackColorLevel(iSend);
-						BackSat = iSend;
+						mvt4.SetBackColorLevel(MIXVT4Data.OutputPicture.BackColor.Saturation);
+						BackSat = MIXVT4Data.OutputPicture.BackColor.Saturation;
 					}
-					iSend = MIXVT4Data.OutputPicture.BackColor.Hue;
-					if(iSend != BackHue)            //背景色相
+					if(MIXVT4Data.OutputPicture.BackColor.Hue != BackHue)            //背景色相
 					{
-						mvt4.SetBackColorHUE(iSend);
-						BackHue = iSend;
+						mvt4.SetBackColorHUE(MIXVT4Data.OutputPicture.BackColor.Hue);
+						BackHue = MIXVT4Data.OutputPicture.BackColor.Hue;
 					}
 
 					// One-shot request: stores the current pattern into bank iSaveNum, then clears

@@ -95,9 +95,6 @@ namespace TorleLia
 						// ZOrder is stored 0-based, and the unit takes priority 1-based.
 						result = mvt4.SetDisplayPriority(MIXVT4Data.Pattern[iPaturnFor, iInputFor].ZOrder + 1, iInputFor + 1, iPaturnFor);
 					}
-					if (!result) {
-						break;
-					}
 				}
 				if (!result) {
 					break;

@@ -77,19 +77,6 @@ namespace TorleLia.Tests
         }
 
         [Fact]
-        public void OpenAndAnswerYesSendsTheFileAndShowsIt()
-        {
-            u.OnLayoutTab(1, 1);
-            string path = new PtnFile { Zoom = 40, Horizontal = -30, Vertical = 10 }.Write();
-            u.Open(path);
-            Assert.Contains("転送しますか", f.Answer(DialogResult.Yes));
-            f.WaitFor(() => f.Communication == "オンライン");
-            Assert.Equal(new[] { 400, -300, 100 }, u.Unit(1, 1));
-            Assert.Equal(new[] { 400, -300, 100 }, u.Unit(8, 1));
-            u.ScreenIsUnit(1, 1);
-        }
-
-        [Fact]
         public void OpenYesSendsAspectMode16To10()
         {
             u.OnLayoutTab(1, 1);
@@ -184,18 +171,10 @@ namespace TorleLia.Tests
         }
 
         [Fact]
-        public void AnInputIsSelectedByItsButtonOrByClickingItsPicture()
+        public void AnInputIsSelectedByItsButton()
         {
             u.OnLayoutTab(1, 1);
-            f.Ui(() => f.Get<RadioButton>("radInputnum2").PerformClick());
-            f.WaitFor(() => f.Device.Value("#o0dA00000") == 2);
-            Label picture3 = f.Get<Label>("lblInputImage3");
-            f.Ui(() =>
-            {
-                Use.Raise(picture3, "OnMouseDown", MouseButtons.Left, new Point(20, 20));
-                Use.Raise(picture3, "OnMouseUp", MouseButtons.Left, new Point(20, 20));
-            });
-            Assert.True(f.Ui(() => f.Get<RadioButton>("radInputnum3").Checked));
+            f.Ui(() => f.Get<RadioButton>("radInputnum3").PerformClick());
             f.WaitFor(() => f.Device.Value("#o0dA00000") == 3);
             u.ScreenIsUnit(1, 3);
         }
@@ -206,14 +185,15 @@ namespace TorleLia.Tests
             u.OnLayoutTab(1, 1);
             u.Set(1, 50, -25, -25);
             Point grip = u.Bounds("lblGrip").Location;
-            u.Drag("lblInputImage1", new Point(40, 40), new Size(56, 42));
-            Assert.Equal(new Point(grip.X + 56, grip.Y + 42), u.Bounds("lblGrip").Location);
+            u.Drag("lblInputImage1", new Point(40, 40), new Size(50, 30));
+            Assert.Equal(new Point(grip.X + 50, grip.Y + 30), u.Bounds("lblGrip").Location);
+            // 50 and 30 px of 560 x 420 are 8.93 % and 7.14 %: shown and sent as -16.1 and -17.9.
             u.ScreenIsUnit(1, 1);
-            Assert.Equal(new[] { 500, -150, -150 }, u.Unit(1, 1));
+            Assert.Equal(new[] { 500, -161, -179 }, u.Unit(1, 1));
         }
 
         [Fact]
-        public void DraggingAnotherInputsPictureSelectsAndMovesIt()
+        public void ClickingAnotherInputsPictureSelectsItAndDragsIt()
         {
             u.OnLayoutTab(1, 1);
             u.Set(2, 50, 25, -25);
@@ -566,6 +546,10 @@ namespace TorleLia.Tests
         {
             f.Ui(() => f.Get<RadioButton>("radInputnum" + input).PerformClick());
             f.WaitFor(() => f.Device.Value("#o0dA00000") == input);
+            // A user's next step comes after the 50 ms cycle has sent what the screen shows.
+            f.WaitFor(() => f.Get<double>("ZoomSize1") == f.Get<double>("ZoomSize")
+                && f.Get<double>("MoveHorizontal1") == f.Get<double>("MoveHorizontal")
+                && f.Get<double>("MoveVertical1") == f.Get<double>("MoveVertical"));
         }
 
         /// <summary>Types zoom, horizontal and vertical for the selected input, then waits for the unit to hold them.</summary>

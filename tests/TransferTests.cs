@@ -23,7 +23,7 @@ namespace TorleLia.Tests
         }
 
         [Fact]
-        public void DmaReadSavesAll1024BanksWhileTheProgressShows()
+        public void DmaReadSavesAll1024BanksAndDmaWritePutsThemBack()
         {
             u.OnControlTab();
             f.Device.Ask(Bank(5, 'A'));
@@ -37,28 +37,15 @@ namespace TorleLia.Tests
             doc.Load(path);
             Assert.Equal(1024, doc.DocumentElement.ChildNodes.Count);
             Assert.Equal(Bank(5, 'A'), Value(doc, 5).TrimEnd('\r'));
-            Assert.Equal(Bank(1023, 'B'), Value(doc, 1023).TrimEnd('\r'));
-        }
 
-        [Fact]
-        public void DmaWritePutsTheFilesBanksBackOnTheUnit()
-        {
-            u.OnControlTab();
-            f.Device.Ask(Bank(7, 'C'));
-            f.Device.Ask(Bank(900, 'D'));
-            string path = Path.Combine(Path.GetTempPath(), "torlelia-" + System.Guid.NewGuid().ToString("N") + ".dma");
-            f.Begin(() => f.Get<Button>("btnDMARead").PerformClick());
-            f.ChooseFile(path);
-            f.WaitFor(() => File.Exists(path) && !Application.OpenForms.OfType<ProgressDialog>().Any(), 120000);
-            f.Device.Ask(Bank(7, '0'));
-            f.Device.Ask(Bank(900, '0'));
-
+            f.Device.Ask(Bank(5, '0'));
+            f.Device.Ask(Bank(1023, '0'));
             f.Begin(() => f.Get<Button>("btnDMAWrite").PerformClick());
             f.ChooseFile(path);
             Assert.Equal("MIX-VT4へデータ書込み", Title(f.Dialog(o => o is ProgressDialog)));
             f.WaitFor(() => f.Communication == "オンライン" && !Application.OpenForms.OfType<ProgressDialog>().Any(), 120000);
-            Assert.Equal(Bank(7, 'C'), f.Device.Ask("#m1mR+0007"));
-            Assert.Equal(Bank(900, 'D'), f.Device.Ask("#m1mR+0900"));
+            Assert.Equal(Bank(5, 'A'), f.Device.Ask("#m1mR+0005"));
+            Assert.Equal(Bank(1023, 'B'), f.Device.Ask("#m1mR+1023"));
         }
 
         [Fact]
