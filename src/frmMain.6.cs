@@ -679,7 +679,7 @@ namespace TorleLia
 			}
 
 			int.TryParse(cboPatternData.Text, out patternData);
-			if(patternData < 1 || patternData > 63)				//パターン
+			if(patternData < 1 || patternData > 8)				//パターン
 			{
 				MessageBox.Show("パターンは1～8を指定してください", "Warning", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 				return;
@@ -763,25 +763,32 @@ namespace TorleLia
 				{
 					bCommAction = true;
 
-					if(MoveHorizontal1 != MoveHorizontal)            //水平
+					// A value can change again while it is being sent (a drag, a spin, quick
+					// selections), so it is read once and its shadow takes the value that was sent;
+					// a newer one goes out on the next pass.
+					double dSend = MoveHorizontal;
+					if(MoveHorizontal1 != dSend)            //水平
 					{
-						mvt4.SetZoomHorizontal(MoveHorizontal, iInputSelect, iPatternSelect);
-						MoveHorizontal1 = MoveHorizontal;
+						mvt4.SetZoomHorizontal(dSend, iInputSelect, iPatternSelect);
+						MoveHorizontal1 = dSend;
 					}
-					if(MoveVertical1 != MoveVertical)            //垂直
+					dSend = MoveVertical;
+					if(MoveVertical1 != dSend)            //垂直
 					{
-						mvt4.SetZoomVertical(MoveVertical, iInputSelect, iPatternSelect);
-						MoveVertical1 = MoveVertical;
+						mvt4.SetZoomVertical(dSend, iInputSelect, iPatternSelect);
+						MoveVertical1 = dSend;
 					}
-					if(ZoomSize1 != ZoomSize)                    //縮小率
+					dSend = ZoomSize;
+					if(ZoomSize1 != dSend)                    //縮小率
 					{
-						mvt4.SetZoomSize(ZoomSize, iInputSelect, iPatternSelect);
-						ZoomSize1 = ZoomSize;
+						mvt4.SetZoomSize(dSend, iInputSelect, iPatternSelect);
+						ZoomSize1 = dSend;
 					}
-					if(iInputSelect1 != iInputSelect)            //入力番号
+					int iSend = iInputSelect;
+					if(iInputSelect1 != iSend)            //入力番号
 					{
-						mvt4.SetInputNumSelection(iInputSelect);
-						iInputSelect1 = iInputSelect;
+						mvt4.SetInputNumSelection(iSend);
+						iInputSelect1 = iSend;
 					}
 					if(iPatternSelect1 != iPatternSelect)        //パターン番号
 					{
@@ -849,10 +856,11 @@ namespace TorleLia
 						iWipePattern1 = iWipePattern;
 					}
 	
-					if(iBorderWidth1 != iBorderWidth)                //枠線幅
+					iSend = iBorderWidth;
+					if(iBorderWidth1 != iSend)                //枠線幅
 					{
-						mvt4.SetBorderWidth(iInputSelect, iPatternSelect, iBorderWidth);
-						iBorderWidth1 = iBorderWidth;
+						mvt4.SetBorderWidth(iInputSelect, iPatternSelect, iSend);
+						iBorderWidth1 = iSend;
 					}
 					if(iBorderLuminance1 != iBorderLuminance)        //枠線明度
 					{
