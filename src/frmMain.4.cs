@@ -364,14 +364,12 @@ namespace TorleLia
             gboInputOnScreen.Enabled = enable;
             gboInputOther.Enabled = enable;
             gboInputMem.Enabled = enable;
-            gboISiounit.Enabled = enable;
             cboISInputBoard.Enabled = !enable;
             gboOutputAspect.Enabled = enable;
             gboOutputBackColor.Enabled = enable;
             gboOutputOther.Enabled = enable;
             gboOutputMem.Enabled = enable;
             gboFAN.Enabled = enable;
-            gboOSiounit.Enabled = enable;
             cboOSOutputBoard.Enabled = !enable;
             //タブページ「パターンコントローラ」のコントロール
             gboPatInputSelect.Enabled = enable;

@@ -306,6 +306,8 @@ namespace TorleLia
 				do {
 				} while (iInputSelect1 != iInputSelect);
 				if (bCommEnable) {
+					// Unchecked first, so that re-entering the tab reads the input again.
+					radInputSelect[iInputSelect - 1].Checked = false;
 					radInputSelect[iInputSelect - 1].Checked = true;
 				}
 				ScreenWaiting(false);
