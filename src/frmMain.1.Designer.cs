@@ -816,7 +816,7 @@ namespace TorleLia
             this.pnlOutputImage.Controls.Add(this.lblInputImage4);
             this.pnlOutputImage.Location = new System.Drawing.Point(18, 39);
             this.pnlOutputImage.Name = "pnlOutputImage";
-            this.pnlOutputImage.Size = new System.Drawing.Size(480, 360);
+            this.pnlOutputImage.Size = new System.Drawing.Size(640, 360);
             this.pnlOutputImage.TabIndex = 44;
             // 
             // lblGrip
@@ -912,7 +912,7 @@ namespace TorleLia
             this.gboOutSettings.Controls.Add(this.cboInputBoard);
             this.gboOutSettings.Controls.Add(this.label97);
             this.gboOutSettings.Controls.Add(this.cboOutputBoard);
-            this.gboOutSettings.Location = new System.Drawing.Point(575, 10);
+            this.gboOutSettings.Location = new System.Drawing.Point(780, 73);
             this.gboOutSettings.Name = "gboOutSettings";
             this.gboOutSettings.Size = new System.Drawing.Size(197, 135);
             this.gboOutSettings.TabIndex = 45;
@@ -1029,9 +1029,9 @@ namespace TorleLia
             // 
             // btnFullScreen
             // 
-            this.btnFullScreen.Location = new System.Drawing.Point(575, 160);
+            this.btnFullScreen.Location = new System.Drawing.Point(670, 39);
             this.btnFullScreen.Name = "btnFullScreen";
-            this.btnFullScreen.Size = new System.Drawing.Size(95, 30);
+            this.btnFullScreen.Size = new System.Drawing.Size(100, 30);
             this.btnFullScreen.TabIndex = 54;
             this.btnFullScreen.Text = "全画面";
             this.btnFullScreen.UseVisualStyleBackColor = true;
@@ -1039,9 +1039,9 @@ namespace TorleLia
             // 
             // btnDivision
             // 
-            this.btnDivision.Location = new System.Drawing.Point(677, 160);
+            this.btnDivision.Location = new System.Drawing.Point(670, 75);
             this.btnDivision.Name = "btnDivision";
-            this.btnDivision.Size = new System.Drawing.Size(95, 30);
+            this.btnDivision.Size = new System.Drawing.Size(100, 30);
             this.btnDivision.TabIndex = 55;
             this.btnDivision.Text = "分割";
             this.btnDivision.UseVisualStyleBackColor = true;
@@ -1049,9 +1049,9 @@ namespace TorleLia
             // 
             // btnFront
             // 
-            this.btnFront.Location = new System.Drawing.Point(575, 196);
+            this.btnFront.Location = new System.Drawing.Point(670, 111);
             this.btnFront.Name = "btnFront";
-            this.btnFront.Size = new System.Drawing.Size(95, 30);
+            this.btnFront.Size = new System.Drawing.Size(100, 30);
             this.btnFront.TabIndex = 56;
             this.btnFront.Text = "前面";
             this.btnFront.UseVisualStyleBackColor = true;
@@ -1059,9 +1059,9 @@ namespace TorleLia
             // 
             // btnBack
             // 
-            this.btnBack.Location = new System.Drawing.Point(677, 196);
+            this.btnBack.Location = new System.Drawing.Point(670, 147);
             this.btnBack.Name = "btnBack";
-            this.btnBack.Size = new System.Drawing.Size(95, 30);
+            this.btnBack.Size = new System.Drawing.Size(100, 30);
             this.btnBack.TabIndex = 57;
             this.btnBack.Text = "背面";
             this.btnBack.UseVisualStyleBackColor = true;
@@ -1069,9 +1069,9 @@ namespace TorleLia
             // 
             // btnAddition
             // 
-            this.btnAddition.Location = new System.Drawing.Point(575, 232);
+            this.btnAddition.Location = new System.Drawing.Point(670, 183);
             this.btnAddition.Name = "btnAddition";
-            this.btnAddition.Size = new System.Drawing.Size(95, 30);
+            this.btnAddition.Size = new System.Drawing.Size(100, 30);
             this.btnAddition.TabIndex = 58;
             this.btnAddition.Text = "追加";
             this.btnAddition.UseVisualStyleBackColor = true;
@@ -1079,9 +1079,9 @@ namespace TorleLia
             // 
             // btnRelease
             // 
-            this.btnRelease.Location = new System.Drawing.Point(677, 232);
+            this.btnRelease.Location = new System.Drawing.Point(670, 219);
             this.btnRelease.Name = "btnRelease";
-            this.btnRelease.Size = new System.Drawing.Size(95, 30);
+            this.btnRelease.Size = new System.Drawing.Size(100, 30);
             this.btnRelease.TabIndex = 59;
             this.btnRelease.Text = "解除";
             this.btnRelease.UseVisualStyleBackColor = true;
@@ -1114,9 +1114,9 @@ namespace TorleLia
             this.gboInSettings.Controls.Add(this.cboInputAspectRatio);
             this.gboInSettings.Controls.Add(this.txtAuto);
             this.gboInSettings.Controls.Add(this.numInputAspectRatio);
-            this.gboInSettings.Location = new System.Drawing.Point(780, 73);
+            this.gboInSettings.Location = new System.Drawing.Point(780, 213);
             this.gboInSettings.Name = "gboInSettings";
-            this.gboInSettings.Size = new System.Drawing.Size(197, 280);
+            this.gboInSettings.Size = new System.Drawing.Size(197, 276);
             this.gboInSettings.TabIndex = 46;
             this.gboInSettings.TabStop = false;
             this.gboInSettings.Text = "入力設定";

@@ -524,12 +524,9 @@ namespace TorleLia
 
 		private void OutputScreenSizeChange()
 		{
-			// The preview stays inside its box at start: the box's full height for an output no
-			// wider than the box, and for a wider one the box's full width with less height.
-			pnlOutputImage.Height = Math.Min(InitOutputScreenSize.Height, (int) (InitOutputScreenSize.Width / MIXVT4Data.OutputPicture.AspectRatio));
 			pnlOutputImage.Width = (int) (pnlOutputImage.Height * MIXVT4Data.OutputPicture.AspectRatio);
-			pnlFaderImage.Size = pnlOutputImage.Size;
-			lblFaderStatus.Size = pnlFaderImage.Size;
+			pnlFaderImage.Width = pnlOutputImage.Width;
+			lblFaderStatus.Width = pnlFaderImage.Width;
 			Point tmpPoint = InitOutputScreenPoint;
 			// Keeps the narrowed panel centred on its original box. For example, with an original
 			// width of 400 and a new width of 300, it shifts right by (1 - 0.75) / 2 * 400 = 50.

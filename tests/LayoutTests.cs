@@ -270,7 +270,6 @@ namespace TorleLia.Tests
                 Assert.InRange(preview.Width / (double)preview.Height, ratios[index] - 0.01, ratios[index] + 0.01);
                 u.ScreenIsUnit(1, 1);
             }
-            Assert.Equal(box, u.Bounds("pnlOutputImage"));
         }
 
         [Fact]

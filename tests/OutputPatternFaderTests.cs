@@ -170,12 +170,12 @@ namespace TorleLia.Tests
         [Fact]
         public void PatternTabShowsTheChosenInputOfThePattern()
         {
-            EnterPatternTab(2);
             f.Device.Ask("#p2Ca-0400");
             f.Device.Ask("#p2Cd+0050");
             f.Device.Ask("#p2Ch+0007");
             f.Device.Ask("#p2Cl+0008");
             f.Device.Ask("#p2Cm+0030");
+            EnterPatternTab(2);
             f.Ui(() => C<RadioButton>("radPSInputSelect3").Checked = true);
             Assert.True(f.Ui(() => C<RadioButton>("radPSInputSelect3").Checked));
             Assert.Equal(60, f.Ui(() => C<NumericUpDown>("nudPatternZoom").Value));
