@@ -115,6 +115,8 @@ namespace TorleLia.Stubs
             {
                 values["#i" + input + "Kq"] = 0;    // auto setup idle; the program polls until 0
                 values["#i" + input + "Kb"] = 1;    // signal detected; GetDetection needs > 0
+                values["#i" + input + "Ag"] = 1;    // pixel offsets: the unit holds the count + 1
+                values["#i" + input + "Ah"] = 1;
             }
 
             // Every pattern starts as four quarter pictures, as the 4-split button sets them:
