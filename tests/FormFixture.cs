@@ -99,12 +99,6 @@ namespace TorleLia.Tests
             typeof(frmMain).GetField(field, BindingFlags.NonPublic | BindingFlags.Instance).SetValue(Form, value);
         }
 
-        /// <summary>Calls one of frmMain's own methods (a handler, say) on the form's thread.</summary>
-        public object Call(string method, params object[] args)
-        {
-            return Ui(() => typeof(frmMain).GetMethod(method, BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.Instance).Invoke(Form, args));
-        }
-
         public void WaitFor(Func<bool> condition, int milliseconds = 20000)
         {
             Stopwatch sw = Stopwatch.StartNew();
