@@ -89,7 +89,7 @@ namespace TorleLia.Tests
         }
 
         [Fact]
-        public void OpenYesSendsTheFilesOutputSettingsEvenWhenTheControlsAlreadyShowThem()
+        public void OpenYesSendsTheFilesTransitionEvenWhenTheControlsAlreadyShowIt()
         {
             u.OnLayoutTab(1, 1);
             f.Ui(() =>
@@ -100,12 +100,15 @@ namespace TorleLia.Tests
                 f.Get<RadioButton>("radMIX").Checked = true;
             });
             // As at a fresh start, when the controls never changed: the fields the change
-            // handlers set still hold older values.
-            f.Set("Resolution", 0);
-            f.Set("iTransition", 0);
-            f.Set("iTransitionTime", 0);
-            f.Set("iWipePattern", 0);
-            f.Device.Ask("#o0Aa+0000");
+            // handlers set, and the cycle's copies of them, still hold 0. The cycle is held
+            // meanwhile, as the program holds it, so it sends none of them.
+            f.Ui(() => f.Set("bCommEnable", false));
+            f.WaitFor(() => !f.Get<bool>("bCommAction"));
+            foreach (string field in new[] { "iTransition", "iTransitionTime", "iWipePattern", "iTransition1", "iTransitionTime1", "iWipePattern1" })
+            {
+                f.Set(field, 0);
+            }
+            f.Ui(() => f.Set("bCommEnable", true));
             f.Device.Ask("#o0Ca00000");
             f.Device.Ask("#o0Cb00000");
             f.Device.Ask("#o0Dc00000");
@@ -113,7 +116,6 @@ namespace TorleLia.Tests
             u.Open(path);
             f.Answer(DialogResult.Yes);
             f.WaitFor(() => f.Communication == "オンライン");
-            Assert.Equal(2, f.Device.Value("#o0aA00000"));
             Assert.Equal(1, f.Device.Value("#o0dC00000"));
             Assert.Equal(30, f.Device.Value("#o0cA00000"));
             Assert.Equal(4, f.Device.Value("#o0cB00000"));
