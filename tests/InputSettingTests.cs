@@ -100,13 +100,15 @@ namespace TorleLia.Tests
             f.Device.Ask("#i1Bd+0011");
             f.Device.Ask("#i2Bd-0022");
             f.Device.Ask("#i3Bd+0033");
+            f.Device.Ask("#i4Bd-0044");
             Choose(2);
             Assert.Equal(-22, Values("nudHUE")[0]);
             Choose(3);
             Assert.Equal(33, Values("nudHUE")[0]);
+            Choose(4);
+            Assert.Equal(-44, Values("nudHUE")[0]);
             Choose(1);
             Assert.Equal(11, Values("nudHUE")[0]);
-            Assert.False(f.Ui(() => f.Get<RadioButton>("radISInputSelect4").Enabled));
         }
 
         [Fact]

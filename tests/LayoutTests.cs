@@ -427,7 +427,19 @@ namespace TorleLia.Tests
                 Click("btnAutoSetup" + input);
                 Assert.True(f.Ui(() => f.Get<Button>("btnAutoSetup1").Enabled));
             }
-            Assert.Equal(new[] { 1, 1, 1, 0 }, new[] { 1, 2, 3, 4 }.Select(i => f.Device.Value("#i" + i + "gA00000")));
+            Assert.Equal(new[] { 1, 1, 1, 1 }, new[] { 1, 2, 3, 4 }.Select(i => f.Device.Value("#i" + i + "gA00000")));
+            // A slot without a card keeps its button off after another input's auto setup.
+            string[] boards = f.Get<string[]>("InputBoard");
+            f.Ui(() => { boards[3] = "NO-CARD!"; f.Get<Button>("btnAutoSetup4").Enabled = false; });
+            try
+            {
+                Click("btnAutoSetup1");
+                Assert.False(f.Ui(() => f.Get<Button>("btnAutoSetup4").Enabled));
+            }
+            finally
+            {
+                f.Ui(() => { boards[3] = "BNC-IN"; f.Get<Button>("btnAutoSetup4").Enabled = true; });
+            }
         }
 
         [Fact]
@@ -481,13 +493,12 @@ namespace TorleLia.Tests
                 Click("radPaturn" + pattern);
                 Assert.Equal(pattern, f.Device.Value("#o0dB00000"));
             }
-            for (int input = 1; input <= 3; input++)
+            for (int input = 1; input <= 4; input++)
             {
                 Click("radInput" + input);
                 Assert.Equal(0, f.Device.Value("#o0dB00000"));
                 Assert.Equal(input, f.Device.Value("#o0dA00000"));
             }
-            Assert.False(f.Ui(() => f.Get<RadioButton>("radInput4").Enabled));
         }
 
         private void Click(string button)

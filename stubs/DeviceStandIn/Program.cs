@@ -29,11 +29,11 @@ namespace TorleLia.Stubs
         const int TextLength = 32;
 
         /// <summary>
-        /// Boards reported by the version request, in slot order. The forms know BNC-IN, DVI-IN,
-        /// SDI-IN and NO-CARD! for inputs and OUT-BNC and OUT-SDI for the output. A program version
+        /// Boards reported by the version request, in slot order, a card in every slot. The forms
+        /// know BNC-IN, DVI-IN, SDI-IN and NO-CARD! for inputs and OUT-BNC and OUT-SDI for the output. A program version
         /// of 4 or more shows the fader tab.
         /// </summary>
-        static readonly string[] InputBoards = { "BNC-IN", "DVI-IN", "SDI-IN", "NO-CARD!" };
+        static readonly string[] InputBoards = { "BNC-IN", "DVI-IN", "SDI-IN", "BNC-IN" };
         const string OutputBoard = "OUT-BNC";
         const string ProgramVersion = "4.0";
 
