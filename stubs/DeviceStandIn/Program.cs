@@ -30,8 +30,8 @@ namespace TorleLia.Stubs
 
         /// <summary>
         /// Boards reported by the version request, in slot order, a card in every slot. The forms
-        /// know BNC-IN, DVI-IN, SDI-IN and NO-CARD! for inputs and OUT-BNC and OUT-SDI for the output. A program version
-        /// of 4 or more shows the fader tab.
+        /// know BNC-IN, DVI-IN, SDI-IN and NO-CARD! for inputs and OUT-BNC and OUT-SDI for the
+        /// output. A program version of 4 or more shows the fader tab.
         /// </summary>
         static readonly string[] InputBoards = { "BNC-IN", "DVI-IN", "SDI-IN", "BNC-IN" };
         const string OutputBoard = "OUT-BNC";
