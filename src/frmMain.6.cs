@@ -822,23 +822,25 @@ namespace TorleLia
 						iAspectMode = AspectMode;
 					}
 
-					if(iAspectV != AspectV)                      //アスペクト比率V
+					dSend = AspectV;
+					if(iAspectV != dSend)                      //アスペクト比率V
 					{
 						// A ratio below 20, or one outside its matching mode, is not sent, but it
 						// is still recorded as seen.
-						if(AspectV >= 20 && AspectMode == 7 )
+						if(dSend >= 20 && AspectMode == 7 )
 						{
-							mvt4.SetVAspect(AspectV, iInputSelect);
+							mvt4.SetVAspect(dSend, iInputSelect);
 						}						
-						iAspectV = AspectV;
+						iAspectV = dSend;
 					}
-					if(iAspectH != AspectH)                      //アスペクト比率H
+					dSend = AspectH;
+					if(iAspectH != dSend)                      //アスペクト比率H
 					{
-						if(AspectH >= 20 && AspectMode == 8)
+						if(dSend >= 20 && AspectMode == 8)
 						{							 
-							mvt4.SetHAspect(AspectH, iInputSelect);
+							mvt4.SetHAspect(dSend, iInputSelect);
 						}						
-						iAspectH = AspectH;
+						iAspectH = dSend;
 					}
 					if(iTransition1 != iTransition)                      //変化方式
 					{
