@@ -32,30 +32,7 @@ namespace TorleLia.Tests
 
         public FormFixture()
         {
-            string root = AppDomain.CurrentDomain.BaseDirectory;
-            while (!File.Exists(Path.Combine(root, "TorleLia.csproj")))
-            {
-                root = Path.GetDirectoryName(root);
-            }
-            standIn = Process.Start(new ProcessStartInfo("mono", "stubs/DeviceStandIn/bin/Debug/net48/DeviceStandIn.exe " + StandInPort)
-            {
-                WorkingDirectory = root,
-                UseShellExecute = false,
-            });
-
-            for (int i = 0; ; i++)
-            {
-                try
-                {
-                    Device.Ask("#vA0000");
-                    break;
-                }
-                catch (System.Net.Sockets.SocketException)
-                {
-                    Assert.True(i < 20, "the stand-in does not answer");
-                }
-            }
-
+            standIn = StartStandIn(StandInPort.ToString());
             File.Delete(SettingsPath);
             frmMain form = null;
             ManualResetEvent shown = new ManualResetEvent(false);
@@ -71,6 +48,27 @@ namespace TorleLia.Tests
             Form = form;
             StartedWithoutDialog = Ui(() => Application.OpenForms.Count == 1);
             StartCommunication = Ui(() => Get<ToolStripStatusLabel>("Communication").Text);
+        }
+
+        /// <summary>
+        /// Starts stubs/DeviceStandIn with these arguments and waits until it has bound its socket
+        /// (its first line), so that nothing is sent to the address before it listens there.
+        /// </summary>
+        public static Process StartStandIn(string arguments)
+        {
+            string root = AppDomain.CurrentDomain.BaseDirectory;
+            while (!File.Exists(Path.Combine(root, "TorleLia.csproj")))
+            {
+                root = Path.GetDirectoryName(root);
+            }
+            Process process = Process.Start(new ProcessStartInfo("mono", "stubs/DeviceStandIn/bin/Debug/net48/DeviceStandIn.exe " + arguments)
+            {
+                WorkingDirectory = root,
+                UseShellExecute = false,
+                RedirectStandardOutput = true,
+            });
+            Assert.StartsWith("Device stand-in listening", process.StandardOutput.ReadLine());
+            return process;
         }
 
         public T Ui<T>(Func<T> f)
@@ -150,7 +148,7 @@ namespace TorleLia.Tests
         /// </summary>
         public void Online()
         {
-            if (Communication == "オンライン")
+            if (Communication == "オンライン" && Ui(() => Get<ToolStripStatusLabel>("toolStripStatusLabelPort").Text) == "LAN")
             {
                 return;
             }
@@ -166,7 +164,9 @@ namespace TorleLia.Tests
                 }
                 ((Button)dialog.Controls.Find("btnOK", true)[0]).PerformClick();
             });
-            WaitFor(() => Get<ToolStripStatusLabel>("Communication").Text == "オンライン");
+            // The status bar keeps an earlier オンライン while the check runs (its DoEvents lets
+            // other calls in); bCommEnable comes back only when the check has passed.
+            WaitFor(() => Get<bool>("bCommEnable") && Get<ToolStripStatusLabel>("toolStripStatusLabelPort").Text == "LAN" && Get<ToolStripStatusLabel>("Communication").Text == "オンライン");
         }
 
         public void Dispose()
@@ -180,13 +180,22 @@ namespace TorleLia.Tests
     /// <summary>Asks the running stand-in what it holds, as the program would, by UDP.</summary>
     public sealed class StandIn
     {
+        private readonly string address;
+        private readonly int port;
+
+        public StandIn(string address = "127.0.0.1", int port = FormFixture.StandInPort)
+        {
+            this.address = address;
+            this.port = port;
+        }
+
         public string Ask(string command)
         {
             using (System.Net.Sockets.UdpClient udp = new System.Net.Sockets.UdpClient(0))
             {
                 udp.Client.ReceiveTimeout = 2000;
                 byte[] data = System.Text.Encoding.UTF8.GetBytes(command + "\r");
-                udp.Send(data, data.Length, "127.0.0.1", FormFixture.StandInPort);
+                udp.Send(data, data.Length, address, port);
                 System.Net.IPEndPoint from = null;
                 return System.Text.Encoding.UTF8.GetString(udp.Receive(ref from)).TrimEnd('\r');
             }

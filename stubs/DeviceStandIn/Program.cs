@@ -1,10 +1,14 @@
 // Plain stand-in for the four-input video mixer unit, for running and testing TorleLia without
 // the device. It is not the device's firmware: it keeps the values it is sent and answers every
-// request in the shapes that MIXVT4 and FENLEVELCommand accept (internal LAN mode, UDP).
+// request in the shapes that MIXVT4 and FENLEVELCommand accept over UDP: internal LAN, or NCB232,
+// where it plays the adapter with the unit behind it and takes the adapter's frame ("C" or "$"
+// before the command) off each request.
 //
-// Usage: mono DeviceStandIn.exe [port] [-v]
-//   port  UDP port on 127.0.0.1 to listen on (default 1300; 1301 is taken by the program itself)
-//   -v    print one line per request and reply
+// Usage: mono DeviceStandIn.exe [port] [address] [-v]
+//   port     UDP port to listen on (default 1300; 1301 is the program's own, except on another
+//            address, as the NCB232 adapter needs: 127.0.0.2 1301)
+//   address  address to listen on (default 127.0.0.1)
+//   -v       print one line per request and reply
 
 using System;
 using System.Collections.Generic;
@@ -48,16 +52,22 @@ namespace TorleLia.Stubs
         static int Main(string[] args)
         {
             int port = 1300;
+            IPAddress address = IPAddress.Loopback;
             bool verbose = false;
             foreach (string arg in args)
             {
+                int number;
                 if (arg == "-v")
                 {
                     verbose = true;
                 }
-                else if (!int.TryParse(arg, out port))
+                else if (int.TryParse(arg, out number))
                 {
-                    Console.Error.WriteLine("usage: DeviceStandIn.exe [port] [-v]");
+                    port = number;
+                }
+                else if (!IPAddress.TryParse(arg, out address))
+                {
+                    Console.Error.WriteLine("usage: DeviceStandIn.exe [port] [address] [-v]");
                     return 1;
                 }
             }
@@ -65,9 +75,13 @@ namespace TorleLia.Stubs
             SetStartValues();
 
             Encoding enc = Encoding.UTF8;
-            using (UdpClient udp = new UdpClient(new IPEndPoint(IPAddress.Loopback, port)))
+            using (UdpClient udp = new UdpClient())
             {
-                Console.WriteLine("Device stand-in listening on 127.0.0.1:" + port);
+                // The program's own socket holds 0.0.0.0:1301 with address reuse on; this one can
+                // share the port on another address only with reuse on too.
+                udp.Client.SetSocketOption(SocketOptionLevel.Socket, SocketOptionName.ReuseAddress, true);
+                udp.Client.Bind(new IPEndPoint(address, port));
+                Console.WriteLine("Device stand-in listening on " + address + ":" + port);
                 while (true)
                 {
                     IPEndPoint sender = null;
@@ -83,7 +97,8 @@ namespace TorleLia.Stubs
                     }
 
                     string request = enc.GetString(received).TrimEnd('\r', '\n');
-                    string reply = Answer(request);
+                    bool framed = request.StartsWith("C", StringComparison.Ordinal) || request.StartsWith("$", StringComparison.Ordinal);
+                    string reply = Answer(framed ? request.Substring(1) : request);
                     byte[] data = enc.GetBytes(reply);
                     udp.Send(data, data.Length, sender);
 
