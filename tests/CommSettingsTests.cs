@@ -36,22 +36,11 @@ namespace TorleLia.Tests
             Process process = FormFixture.StartStandIn("1301 127.0.0.2");
             try
             {
-                f.Begin(() => f.Get<ToolStripMenuItem>("通信設定ToolStripMenuItem").PerformClick());
-                Form dialog = f.Dialog(o => o is frmProperty);
-                f.Ui(() =>
-                {
-                    ((RadioButton)dialog.Controls.Find("radNCB232", true)[0]).Checked = true;
-                    int[] address = { 127, 0, 0, 2 };
-                    for (int i = 0; i < 4; i++)
-                    {
-                        ((NumericUpDown)dialog.Controls.Find("nudIPAddress" + (i + 1), true)[0]).Value = address[i];
-                    }
-                    ((Button)dialog.Controls.Find("btnOK", true)[0]).PerformClick();
-                });
-                f.WaitFor(() => f.Get<bool>("bCommEnable") && f.Get<ToolStripStatusLabel>("toolStripStatusLabelPort").Text == "NCB232" && f.Communication == "オンライン");
+                f.Connect("radNCB232", "NCB232", new[] { "nudIPAddress1", "nudIPAddress2", "nudIPAddress3", "nudIPAddress4" }, 127, 0, 0, 2);
 
-                f.Ui(() => f.Get<TabControl>("tabScreen").SelectedTab = f.Get<TabPage>("tabPageControl"));
-                f.Ui(() => f.Get<RadioButton>("radInput3").PerformClick());
+                Use u = new Use(f);
+                u.Tab("tabPageControl");
+                u.Click("radInput3");
                 Assert.Equal(3, adapter.Value("#o0dA00000"));
 
                 f.Begin(() => f.Get<ToolStripMenuItem>("本体情報ToolStripMenuItem").PerformClick());

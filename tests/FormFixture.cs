@@ -152,21 +152,29 @@ namespace TorleLia.Tests
             {
                 return;
             }
+            Connect("radInternalLAN", "LAN", new[] { "nudInLanIPAddress1", "nudInLanIPAddress2", "nudInLanIPAddress3", "nudInLanIPAddress4", "nudInLanPortNum" }, 127, 0, 0, 1, StandInPort);
+        }
+
+        /// <summary>
+        /// 設定 > 通信設定: checks the choice, sets the boxes to the values, OK; then waits until the
+        /// status bar shows the port's name and オンライン.
+        /// </summary>
+        public void Connect(string choice, string port, string[] boxes, params int[] values)
+        {
             Begin(() => Get<ToolStripMenuItem>("通信設定ToolStripMenuItem").PerformClick());
             Form dialog = Dialog(o => o is frmProperty);
             Ui(() =>
             {
-                Control[] c = dialog.Controls.Find("radInternalLAN", true);
-                ((RadioButton)c[0]).Checked = true;
-                foreach (string name in new[] { "nudInLanIPAddress1", "nudInLanIPAddress2", "nudInLanIPAddress3", "nudInLanIPAddress4", "nudInLanPortNum" })
+                ((RadioButton)dialog.Controls.Find(choice, true)[0]).Checked = true;
+                for (int i = 0; i < boxes.Length; i++)
                 {
-                    ((NumericUpDown)dialog.Controls.Find(name, true)[0]).Value = name == "nudInLanIPAddress1" ? 127 : name == "nudInLanIPAddress4" ? 1 : name == "nudInLanPortNum" ? StandInPort : 0;
+                    ((NumericUpDown)dialog.Controls.Find(boxes[i], true)[0]).Value = values[i];
                 }
                 ((Button)dialog.Controls.Find("btnOK", true)[0]).PerformClick();
             });
             // The status bar keeps an earlier オンライン while the check runs (its DoEvents lets
             // other calls in); bCommEnable comes back only when the check has passed.
-            WaitFor(() => Get<bool>("bCommEnable") && Get<ToolStripStatusLabel>("toolStripStatusLabelPort").Text == "LAN" && Get<ToolStripStatusLabel>("Communication").Text == "オンライン");
+            WaitFor(() => Get<bool>("bCommEnable") && Get<ToolStripStatusLabel>("toolStripStatusLabelPort").Text == port && Get<ToolStripStatusLabel>("Communication").Text == "オンライン");
         }
 
         public void Dispose()

@@ -5,8 +5,8 @@
 // before the command) off each request.
 //
 // Usage: mono DeviceStandIn.exe [port] [address] [-v]
-//   port     UDP port to listen on (default 1300; 1301 is the program's own, except on another
-//            address, as the NCB232 adapter needs: 127.0.0.2 1301)
+//   port     UDP port to listen on (default 1300; 1301 is the program's own, so the NCB232
+//            adapter, which the program reaches on 1301, listens on another address: 127.0.0.2)
 //   address  address to listen on (default 127.0.0.1)
 //   -v       print one line per request and reply
 
