@@ -114,9 +114,21 @@ namespace TorleLia
 			Encoding		= System.Text.Encoding.ASCII;
 			NewLine			= "\r\n";
 
-			// This binds local UDP port 1301 for the whole lifetime of the object. If another
-			// process already holds that port, construction throws.
+			// This binds local UDP port 1301 until the object is disposed. If another process
+			// already holds that port, construction throws.
 			udp = new UdpClient(localPort);
+		}
+
+		/// <summary>
+		/// Disposing the port also releases the UDP socket, so a new instance can bind port 1301.
+		/// </summary>
+		protected override void Dispose(bool disposing)
+		{
+			if (disposing)
+			{
+				udp.Close();
+			}
+			base.Dispose(disposing);
 		}
 
 		public void PortOpen()
@@ -641,6 +653,12 @@ namespace TorleLia
             }
             swStop.Stop();
             System.Threading.Thread.Sleep(1);
+
+            // The same reply rule as GetSerialCharacter: 32 characters with 'A' third.
+            if (strRead.Length == 32 && strRead[2] == 'A')
+            {
+                bResult = true;
+            }
 
             return bResult;
         }

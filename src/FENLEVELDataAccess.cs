@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Text;
 
 namespace TorleLia
@@ -83,13 +84,13 @@ namespace TorleLia
 
                     //--ズーム値--
                     textWriter.WriteAttributeString("Zoom",
-                        Pattern[i, j].ZoomSize.ToString());
+                        Pattern[i, j].ZoomSize.ToString(CultureInfo.InvariantCulture));
                     //--水平値--
                     textWriter.WriteAttributeString("Horizontal",
-                        Pattern[i, j].HorizontalPosition.ToString());
+                        Pattern[i, j].HorizontalPosition.ToString(CultureInfo.InvariantCulture));
                     //--垂直値--
                     textWriter.WriteAttributeString("Vertical",
-                        Pattern[i, j].VerticalPosition.ToString());
+                        Pattern[i, j].VerticalPosition.ToString(CultureInfo.InvariantCulture));
                     //--Zオーダー値--
 					textWriter.WriteAttributeString("Priority",
                         Pattern[i, j].ZOrder.ToString());
@@ -114,7 +115,7 @@ namespace TorleLia
                     InputPicture[j].AspectMode.ToString());
                 //--アスペクト比の値--
                 textWriter.WriteAttributeString("AspectHV",
-                    InputPicture[j].AspectHV.ToString());
+                    InputPicture[j].AspectHV.ToString(CultureInfo.InvariantCulture));
 
                 //--オートアスペクトモード--
                 textWriter.WriteAttributeString("AutoAspectMode",
@@ -193,11 +194,11 @@ namespace TorleLia
                     if (nodeResult != null)
                     {
                         //--ズーム値--
-                        Pattern[i, j].ZoomSize = Double.Parse(nodeResult.Attributes.GetNamedItem("Zoom").Value);
+                        Pattern[i, j].ZoomSize = Double.Parse(nodeResult.Attributes.GetNamedItem("Zoom").Value, CultureInfo.InvariantCulture);
                         //--水平値--
-                        Pattern[i, j].HorizontalPosition = Double.Parse(nodeResult.Attributes.GetNamedItem("Horizontal").Value);
+                        Pattern[i, j].HorizontalPosition = Double.Parse(nodeResult.Attributes.GetNamedItem("Horizontal").Value, CultureInfo.InvariantCulture);
                         //--垂直値--
-                        Pattern[i, j].VerticalPosition = Double.Parse(nodeResult.Attributes.GetNamedItem("Vertical").Value);
+                        Pattern[i, j].VerticalPosition = Double.Parse(nodeResult.Attributes.GetNamedItem("Vertical").Value, CultureInfo.InvariantCulture);
                         //--Zオーダー値--
                         Pattern[i, j].ZOrder = int.Parse(nodeResult.Attributes.GetNamedItem("Priority").Value);
                     }
@@ -220,7 +221,7 @@ namespace TorleLia
                         int.Parse(nodeResult.Attributes.GetNamedItem("AspectMode").Value);
                     //--アスペクト比の値--
                     InputPicture[j].AspectHV =
-                        Double.Parse(nodeResult.Attributes.GetNamedItem("AspectHV").Value);
+                        Double.Parse(nodeResult.Attributes.GetNamedItem("AspectHV").Value, CultureInfo.InvariantCulture);
                     //--オートアスペクトモード--
                     InputPicture[j].AutoAspectMode =
                         int.Parse(nodeResult.Attributes.GetNamedItem("AutoAspectMode").Value);

@@ -1019,7 +1019,11 @@ namespace TorleLia
             int iParam = (int)(InputTrimDown * 10);
             if (iParam < -1000) iParam = -1000;
             if (iParam > 1000) iParam = 1000;
-            if (iParam == 0)
+            if (iParam > 0)
+            {
+                SENDMSG += "+";
+            }
+            else if (iParam == 0)
             {
                 SENDMSG += "0";
             }
@@ -1860,8 +1864,8 @@ namespace TorleLia
                 {
                     // Replies -6..6 are aspect modes: GetRead gets the magnitude and the
                     // percentage reads 99.5 (Auto). Larger values are percentages, with positive
-                    // meaning H and negative meaning V. Example: +0106 -> H, 99.5-(106-7)*0.5 =
-                    // 50.0.
+                    // meaning V (SetVAspect) and negative meaning H (SetHAspect). Example: +0106
+                    // -> V, 99.5-(106-7)*0.5 = 50.0.
                     if (GetRead >= -6 && GetRead <= 6)
                     {
                         GetRead = Math.Abs(GetRead);
@@ -1872,12 +1876,12 @@ namespace TorleLia
                         HVAspect = 99.5 - (GetRead - 7) * 0.5;
                         // The 7 and 8 codes tell the caller which axis the percentage belongs to.
                         // They do not collide with the mode codes 0..6.
-                        GetRead = 7;//H
+                        GetRead = 7;//V
                     }
                     else
                     {
                         HVAspect = 99.5 - (Math.Abs(GetRead) - 7) * 0.5;
-                        GetRead = 8;//V
+                        GetRead = 8;//H
                     }
                 }
                 else
@@ -6369,7 +6373,11 @@ namespace TorleLia
                 return bRet;
             }
 
-            if (iTemp == 0)
+            if (iTemp > 0)
+            {
+                SENDMSG += "+";
+            }
+            else if (iTemp == 0)
             {
                 SENDMSG += "0";
             }

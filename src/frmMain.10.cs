@@ -21,7 +21,7 @@ namespace TorleLia
         public bool InitOutputSetting()
         {
             // flgInit stays true while the form is filled from the unit, so handlers that check it
-            // can tell a load from a user edit; it is cleared again before the final return true.
+            // can tell a load from a user edit; it is cleared again before every return.
             flgInit = true;
             int iStatus;
             double dStatus;
@@ -36,6 +36,7 @@ namespace TorleLia
                     // The first out-of-range value aborts the whole load with false, so every
                     // control after this one keeps whatever it held before.
                     MessageBox.Show("解像度で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -55,6 +56,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("同期形式で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -71,6 +73,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("アナログ信号で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -92,6 +95,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("映像同期Hオフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -113,6 +117,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("映像同期Vオフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -129,6 +134,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("Rゲインで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -144,6 +150,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("Gゲインで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -159,6 +166,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("Bゲインで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -175,6 +183,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("インタレースフリッカーキャンセラーで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -194,6 +203,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("背景色輝度で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -212,6 +222,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("背景色カラーレベルで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -230,6 +241,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("バックカラーＨＵＥで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -249,6 +261,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("トランジションタイムで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -266,6 +279,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ワイプパターンで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -282,6 +296,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("キーロックで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -298,6 +313,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("パターンセーブ長押し時間で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -313,6 +329,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ファンクションオンスクリーンで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -328,6 +345,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ZOOMオンスクリーン強制表示で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -343,6 +361,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("入出力オンスクリーン強制表示で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -358,6 +377,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("システム情報オンスクリーン強制表示で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -373,6 +393,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("テストパターン表示で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -388,6 +409,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("デモモードで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -403,6 +425,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("トランジション選択で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
                     return false;
                 }
             }
@@ -426,6 +449,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("Y信号レベルで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -444,6 +468,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("PB信号レベルで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -462,6 +487,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("PR信号レベルで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -481,6 +507,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("ゲンロック水平位置で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -499,6 +526,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("ゲンロック垂直位置で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -515,6 +543,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("ビデオレベルリミットで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -531,6 +560,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("水平ソフトエッジ処理で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -552,6 +582,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("アンダースキャンオフセットサイズで不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -571,6 +602,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("アンダースキャンオフセット水平位置で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -589,6 +621,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("アンダースキャンオフセット垂直位置で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -605,6 +638,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("メニューオンスクリーン出力先で不正な値を受信しました。", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
                         return false;
                     }
                 }
@@ -615,8 +649,6 @@ namespace TorleLia
                     flgInit = true;
                 }
             }
-            // Every early return false above leaves flgInit true, so only a complete pass through
-            // all settings reaches this reset.
             flgInit = false;
 
             return true;

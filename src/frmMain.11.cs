@@ -71,6 +71,8 @@ namespace TorleLia
                         else
                         {
                             MessageBox.Show("表示プライオリティーで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                            flgInit = false;
+                            flgCycleCtl = true;
                             return false;
                         }
                     }
@@ -81,6 +83,8 @@ namespace TorleLia
                 if (cnt >= iRetryNum)
                 {
                     MessageBox.Show("表示プライオリティーの取得に失敗しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
                 else
@@ -108,6 +112,8 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("ズームサイズで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
+                        flgCycleCtl = true;
                         return false;
                     }
                 }
@@ -126,6 +132,8 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("ズーム水平移動で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
+                        flgCycleCtl = true;
                         return false;
                     }
                 }
@@ -144,6 +152,8 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("ズーム垂直移動で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
+                        flgCycleCtl = true;
                         return false;
                     }
                 }
@@ -159,6 +169,8 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("トリミング水平左位置で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
             }
@@ -176,6 +188,8 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("トリミング水平右位置で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
             }
@@ -193,6 +207,8 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("トリミング垂直上位置で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
             }
@@ -210,6 +226,8 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("トリミング垂直下位置で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
             }
@@ -229,6 +247,8 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ボーダー幅で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
             }
@@ -246,6 +266,8 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ボーダー色ルミナンスで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
             }
@@ -263,6 +285,8 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ボーダー色カラー飽和度で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
             }
@@ -280,6 +304,8 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ボーダー色ＨＵＥで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
             }
@@ -306,6 +332,8 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("フェーダ透過率で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
+                        flgCycleCtl = true;
                         return false;
                     }
                 }
@@ -322,6 +350,8 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("キーイングゲインで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        flgInit = false;
+                        flgCycleCtl = true;
                         return false;
                     }
                 }
@@ -345,6 +375,8 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("キースライスレベルで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    flgInit = false;
+                    flgCycleCtl = true;
                     return false;
                 }
             }
@@ -353,8 +385,7 @@ namespace TorleLia
                 nudPatternKeySlice.Value = 0;
             }
 
-            // These are reset only on the success path. Every early return above leaves flgInit
-            // true and flgCycleCtl false.
+            // Each early return above resets both in the same way.
             flgInit = false;
             flgCycleCtl = true;
             return true;
@@ -773,6 +804,7 @@ namespace TorleLia
                 // FAN稼働状態取得
                 if (mvt4.GetFANRotation(out FANRotation))
                 {
+                    fanNGnum = 0;
                     switch (FANRotation)
                     {
                         // 0 means running normally, 1 means stopped. Any other value shows as
@@ -791,8 +823,8 @@ namespace TorleLia
                 else
                 {
                     fanNGnum++;
-                    // "Offline" appears only after more than two failed reads. fanNGnum is never
-                    // reset in this handler.
+                    // "Offline" appears only after more than two failed reads in a row; a read
+                    // that succeeds resets fanNGnum.
                     if (fanNGnum > 2)
                     {
                         lblFANstatus.Text = "オフライン";

@@ -464,6 +464,8 @@ namespace TorleLia
             // it was already selected, so the screen is redrawn from the new data.
             radPatturnnum2.Checked = true;
             radPatturnnum1.Checked = true;
+            // The new document has no file yet, so 上書き保存 asks for a name.
+            ActiveFileName = "";
             this.Text = Application.ProductName + " 無題";
 
         }
@@ -577,7 +579,7 @@ namespace TorleLia
                 // Clear the flag before re-checking so that controls stay disabled until the new
                 // connection settings actually answer.
                 bCommEnable = false;
-                InitCommCheck(true);
+                InitCommCheck(false);
             }
         }
 

@@ -148,7 +148,10 @@ namespace TorleLia
 				{
 				    radPaturn[iPatternSelect-1].Checked = true;
 				}
-				InputPatternData(PatternNum);		//入力画面パターン情報読込み
+				if(!InputPatternData(PatternNum))		//入力画面パターン情報読込み
+				{
+					return false;
+				}
 
 				if(!ReadOutputImageStatus())					//出力画面情報読込み
 				{
@@ -727,10 +730,11 @@ namespace TorleLia
 				rt = mvt4.SetBackupMemory(patternData, patternData);
 			}
 
-			// Waits for any cycle pass in progress to end, then reloads the current pattern so the
-			// panel shows the restored data.
+			// Pauses polling and waits for any cycle pass in progress to end, then reloads the
+			// current pattern so the panel shows the restored data.
 			if(bCommEnable)
 			{
+				bCommEnable = false;
 				while(bCommAction)
 				{
 					Thread.Sleep(CursorBorderDefault);

@@ -29,6 +29,7 @@ namespace TorleLia
 			frmPd.Show(this);
 
 			if (!File.Exists(fileName)) {
+				frmPd.Close();
 				return estResult;
 			}
 			XmlDocument xmlDom = new XmlDocument();
@@ -78,10 +79,11 @@ namespace TorleLia
 			frmPd.Show(this);
 			frmPd.Message = "";
 
-			bool result = false;
+			bool result = true;
 			//パタン
 			for (int iPaturnFor = 1; iPaturnFor < 9; iPaturnFor++) {
-				for (int iInputFor = 0; iInputFor < 4; iInputFor++) {
+				// The first failed send ends the inputs, so a later success does not hide it.
+				for (int iInputFor = 0; iInputFor < 4 && result; iInputFor++) {
 					// Inputs are 0-based in MIXVT4Data and 1-based on the unit, hence iInputFor +
 					// 1.
 					result = mvt4.SetZoomSize(MIXVT4Data.Pattern[iPaturnFor, iInputFor].ZoomSize, iInputFor + 1, iPaturnFor);

@@ -21,7 +21,7 @@ namespace TorleLia
             char cBlank1 = (char)127;
 
             // Puts the screen into its waiting state while the device is queried. It is switched
-            // back only at the end, before returning true.
+            // back before every return.
             this.ScreenWaiting(true);
 
             // SC＆AS問い合わせ
@@ -51,6 +51,7 @@ namespace TorleLia
                     // An out-of-range reply stops the whole load. Settings after this one keep
                     // whatever the controls already held.
                     MessageBox.Show("入力信号形式で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -73,6 +74,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("フェーズで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -92,6 +94,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("Ｈクロックオフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -110,6 +113,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("H Startで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -128,6 +132,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("V Startで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -146,6 +151,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("H画素オフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -164,6 +170,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("V画素オフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -182,6 +189,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("フィルターオフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -205,6 +213,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("コントラストで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -227,6 +236,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("セットアップで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -248,12 +258,14 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("カラーレベルで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
             else
             {
-                this.nudSaturation.Value = 0;
+                // The default of 100 matches a raw reply of 0 after conversion, as for contrast.
+                this.nudSaturation.Value = 100;
             }
 
             // HU問い合わせ
@@ -266,6 +278,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ＨＵＥレベルで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -284,6 +297,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("シャープネスで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -295,15 +309,16 @@ namespace TorleLia
             // GA問い合わせ
             if (this.mvt4.GetGamma(this.iInputSelect, out iRetNoArr) == true)
             {
-                // The bound check uses the raw reply, but the index actually selected is the reply
-                // plus 7. For example, a reply of 2 selects index 9.
-                if (iRetNoArr < cboGamma.Items.Count)
+                // The index selected is the reply plus 7, and it is checked against the list. For
+                // example, a reply of 2 selects index 9.
+                if (iRetNoArr + 7 < cboGamma.Items.Count)
                 {
                     this.cboGamma.SelectedIndex = iRetNoArr + 7;
                 }
                 else
                 {
                     MessageBox.Show("ガンマで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -357,6 +372,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("入力ZOOMで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -375,6 +391,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ZOOM Hシフトで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -393,6 +410,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ZOOM Vシフトで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -416,6 +434,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("Hトリミング左で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -436,6 +455,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("Hトリミング右で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -455,6 +475,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("Vトリミング上で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -474,6 +495,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("Vトリミング下で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -492,6 +514,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ボーダー幅で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -510,6 +533,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ボーダー輝度で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -528,6 +552,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ボーダーカラーレベルで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -546,6 +571,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("ボーダーHUEで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -564,6 +590,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("オンスクリーンで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -591,10 +618,10 @@ namespace TorleLia
                 this.txtOnScreenFont.Text = sRetCharacter.Substring(0, 16);
                 this.txtOnScreenFontDown.Text = sRetCharacter.Substring(16, 16);
                 // '$00(16バイトあればＯＫ)を考慮する
-				this.txtOnScreenFont.Text = this.txtOnScreenFont.Text.TrimEnd( new char[0] );
-				// TrimEnd with an empty array removes trailing white-space characters from each
-				// row after the split, so padding does not show in the text boxes.
-				this.txtOnScreenFontDown.Text = this.txtOnScreenFontDown.Text.TrimEnd( new char[0] );
+				this.txtOnScreenFont.Text = this.txtOnScreenFont.Text.TrimEnd( '\0' ).TrimEnd( new char[0] );
+				// Trailing NUL and white-space padding is removed from each row after the split, so it
+				// does not show in the text boxes.
+				this.txtOnScreenFontDown.Text = this.txtOnScreenFontDown.Text.TrimEnd( '\0' ).TrimEnd( new char[0] );
 			}
 			else
 			{
@@ -613,6 +640,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("オンスクリーンHで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -631,6 +659,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("オンスクリーンVで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -649,6 +678,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("オンスクリーン文字サイズで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -667,6 +697,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("オンスクリーン文字色で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -685,6 +716,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("オンスクリーン背景で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -703,6 +735,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("シームレス動作で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -721,6 +754,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("オートセットアップで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -739,6 +773,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("オートセットアップ閾値で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
             }
@@ -757,6 +792,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("オーバースキャンで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -775,6 +811,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("5:4アスペクト検出で不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -793,6 +830,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("R(Pr)ゲインオフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 		    }
@@ -811,6 +849,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("G(Y)ゲインオフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 		    }
@@ -829,6 +868,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("B(Pb)ゲインオフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 		    }
@@ -851,6 +891,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("ビデオゲインオフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.ScreenWaiting(false);
                         return false;
                     }
                 }
@@ -863,6 +904,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("ビデオゲインオフセットで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.ScreenWaiting(false);
                         return false;
                     }
                 }
@@ -891,6 +933,7 @@ namespace TorleLia
                 else
                 {
                     MessageBox.Show("フィルムモードで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    this.ScreenWaiting(false);
                     return false;
                 }
 			}
@@ -913,6 +956,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("オプションSWで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.ScreenWaiting(false);
                         return false;
                     }
                 }
@@ -925,6 +969,7 @@ namespace TorleLia
                     else
                     {
                         MessageBox.Show("オプションSWで不正な値を受信しました", "エラー", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                        this.ScreenWaiting(false);
                         return false;
                     }
                 }

@@ -149,6 +149,25 @@ namespace TorleLia.Tests
             Assert.Equal(new[] { 10, 1, 2, 3 }, Indexes("cboGamma", "cbo3DNoise", "cboBlockNoise", "cboMosquitoNoise"));
         }
 
+        /// <summary>A gamma past its list is reported, and the tab is usable after the error box.</summary>
+        [Fact]
+        public void AnOutOfRangeReplyIsReportedAndTheTabStaysUsable()
+        {
+            Show(1);
+            f.Device.Ask("#i1Bf+0008");
+            try
+            {
+                Choose(3);
+                f.Begin(() => f.Get<RadioButton>("radISInputSelect1").Checked = true);
+                Assert.Equal("ガンマで不正な値を受信しました", f.Answer(DialogResult.OK));
+                f.WaitFor(() => f.Form.Enabled);
+            }
+            finally
+            {
+                f.Device.Ask("#i1Bf00000");
+            }
+        }
+
         [Fact]
         public void ZoomAndTrimAreSentAndReadBack()
         {

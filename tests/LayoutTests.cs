@@ -32,6 +32,10 @@ namespace TorleLia.Tests
         public void NewDocumentGoesOfflineAndShowsTheDefaultLayout()
         {
             u.OnLayoutTab(1, 1);
+            string saved = PtnFile.NewPath();
+            f.Begin(() => f.Get<ToolStripMenuItem>("保存ToolStripMenuItem").PerformClick());
+            f.ChooseFile(saved);
+            f.WaitFor(() => File.Exists(saved) && f.Form.Text.EndsWith(saved));
             f.Begin(() => f.Get<ToolStripMenuItem>("新規作成ToolStripMenuItem").PerformClick());
             Assert.Contains("オフライン", f.Answer(DialogResult.OK));
             f.WaitFor(() => f.Form.Text.EndsWith(" 無題"));
@@ -39,6 +43,14 @@ namespace TorleLia.Tests
             Assert.Equal(3, f.Ui(() => f.Get<ComboBox>("cboOutputScreen").SelectedIndex));
             Assert.True(f.Ui(() => f.Get<RadioButton>("radPatturnnum1").Checked));
             u.PreviewShows(50, -25, -25);
+
+            // 上書き保存 of the untitled document asks for a name; the file saved before stays.
+            string written = File.ReadAllText(saved);
+            string path = PtnFile.NewPath();
+            f.Begin(() => f.Get<ToolStripMenuItem>("上書き保存ToolStripMenuItem").PerformClick());
+            f.ChooseFile(path);
+            f.WaitFor(() => File.Exists(path) && f.Form.Text.EndsWith(path));
+            Assert.Equal(written, File.ReadAllText(saved));
         }
 
         [Fact]
@@ -126,7 +138,8 @@ namespace TorleLia.Tests
         {
             u.OnLayoutTab(1, 1);
             // Zoom 900 % is past what SetZoomSize sends (800 %); it stands in the last pattern so
-            // the screen, which shows pattern 1, takes the file.
+            // the screen, which shows pattern 1, takes the file, and before its last input, whose
+            // sends succeed.
             string path = new PtnFile { LastZoom = 900 }.Write();
             u.Open(path);
             f.Answer(DialogResult.Yes);
@@ -720,10 +733,10 @@ namespace TorleLia.Tests
                     for (int i = 1; i <= 4; i++)
                     {
                         w.WriteStartElement("Input" + i);
-                        decimal zoom = i == 1 ? Zoom : p == 8 && i == 4 ? LastZoom : 50;
-                        w.WriteAttributeString("Zoom", zoom.ToString(CultureInfo.CurrentCulture));
-                        w.WriteAttributeString("Horizontal", (i == 1 ? Horizontal : i % 2 == 0 ? 25 : -25).ToString(CultureInfo.CurrentCulture));
-                        w.WriteAttributeString("Vertical", (i == 1 ? Vertical : i <= 2 ? -25 : 25).ToString(CultureInfo.CurrentCulture));
+                        decimal zoom = i == 1 ? Zoom : p == 8 && i == 3 ? LastZoom : 50;
+                        w.WriteAttributeString("Zoom", zoom.ToString(CultureInfo.InvariantCulture));
+                        w.WriteAttributeString("Horizontal", (i == 1 ? Horizontal : i % 2 == 0 ? 25 : -25).ToString(CultureInfo.InvariantCulture));
+                        w.WriteAttributeString("Vertical", (i == 1 ? Vertical : i <= 2 ? -25 : 25).ToString(CultureInfo.InvariantCulture));
                         w.WriteAttributeString("Priority", (i - 1).ToString());
                         w.WriteEndElement();
                     }
@@ -736,7 +749,7 @@ namespace TorleLia.Tests
                 {
                     w.WriteStartElement("Input" + i);
                     w.WriteAttributeString("AspectMode", (i == 2 ? Aspect2 : 0).ToString());
-                    w.WriteAttributeString("AspectHV", (99.5).ToString(CultureInfo.CurrentCulture));
+                    w.WriteAttributeString("AspectHV", (99.5).ToString(CultureInfo.InvariantCulture));
                     w.WriteAttributeString("AutoAspectMode", "0");
                     w.WriteAttributeString("InputBoard", boards[i - 1]);
                     w.WriteEndElement();

@@ -114,6 +114,27 @@ namespace TorleLia.Tests
             Until(() => Dev("#o0dC00000") == 0);
         }
 
+        /// <summary>A value past its list stops the load with an error; edits made then still reach the unit.</summary>
+        [Fact]
+        public void OutputLoadErrorLeavesEditsReachingTheUnit()
+        {
+            f.Online();
+            f.Device.Ask("#o0Ab+0009");
+            try
+            {
+                Tab("tabPageControl");
+                f.Begin(() => C<TabControl>("tabScreen").SelectedTab = C<TabPage>("tabOutputSetting"));
+                Assert.Equal("同期形式で不正な値を受信しました", f.Answer(DialogResult.OK));
+                f.WaitFor(() => f.Form.Enabled);
+                f.Ui(() => C<NumericUpDown>("nudOutR").Value = -3);
+                Assert.Equal(-3, Dev("#o0aF00000"));
+            }
+            finally
+            {
+                f.Device.Ask("#o0Ab00000");
+            }
+        }
+
         [Fact]
         public void OutputBanksSaveLoadAndInitialisationsGoOffline()
         {
@@ -214,6 +235,33 @@ namespace TorleLia.Tests
                 C<NumericUpDown>("nudPatternFaderKey").Value = 2.5M;
             });
             Assert.Equal(10, Dev("#p3bL00000"));
+        }
+
+        /// <summary>The same on パターン調整: after the error box the pattern's edits are sent.</summary>
+        [Fact]
+        public void PatternLoadErrorLeavesEditsReachingTheUnit()
+        {
+            EnterPatternTab(6);
+            f.Device.Ask("#p6Am+0999");
+            try
+            {
+                f.Ui(() => C<RadioButton>("radPSPattern7").Checked = true);
+                f.Begin(() => C<RadioButton>("radPSPattern6").Checked = true);
+                Assert.Equal("キースライスレベルで不正な値を受信しました", f.Answer(DialogResult.OK));
+                f.WaitFor(() => f.Form.Enabled);
+                f.Ui(() =>
+                {
+                    C<NumericUpDown>("nudPatternBorderHUE").Value = 45;
+                    C<NumericUpDown>("nudPatternZoom").Value = 40;
+                });
+                Assert.Equal(45, Dev("#p6aK00000"));
+                Until(() => Dev("#p6aA00000") == -600);
+            }
+            finally
+            {
+                f.Device.Ask("#p6Am00000");
+                f.Device.Ask("#p6Aa-0500");
+            }
         }
 
         [Fact]

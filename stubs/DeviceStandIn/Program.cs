@@ -218,8 +218,8 @@ namespace TorleLia.Stubs
                     if (isText)
                     {
                         texts[key] = Fit(request.Substring(5), TextLength, ' ');
-                        // SetContent reads this reply through GetCharacter: over serial it must be
-                        // 32 characters with CR and 'A' third; over LAN it only has to end in CR.
+                        // SetContent reads this reply through GetCharacter: 32 characters with CR
+                        // and 'A' third.
                         return Fit(request.Substring(0, 2) + "A", TextLength - 1, ' ') + "\r";
                     }
                     int value;
