@@ -181,8 +181,8 @@ namespace TorleLia.Tests
             XmlDocument doc = new XmlDocument();
             doc.Load(path);
             XmlElement input = (XmlElement)doc.SelectSingleNode("/MIX-VT4/PatternSettings/Pattern1/Input1");
-            Assert.Equal(35, double.Parse(input.GetAttribute("Zoom")));
-            Assert.Equal(10, double.Parse(input.GetAttribute("Horizontal")));
+            Assert.Equal(35, double.Parse(input.GetAttribute("Zoom"), CultureInfo.InvariantCulture));
+            Assert.Equal(10, double.Parse(input.GetAttribute("Horizontal"), CultureInfo.InvariantCulture));
         }
 
         [Fact]
