@@ -220,13 +220,13 @@ namespace TorleLia
             return bResult;
         }
 
-        private bool SetLANParameter(string strWriteData, CommSel strSelectMode)
+        private bool SetLANParameter(string strWriteData, CommSel selectMode)
         {
             bool bResult = false;
 
             try
             {
-                switch (strSelectMode)
+                switch (selectMode)
                 {
                     case CommSel.NCB232:
                         // NCB232 commands go to remoteHost with a leading "C" in front of the
@@ -457,7 +457,7 @@ namespace TorleLia
 
 		public bool GetLANParameter(
             string strWriteData,
-			CommSel strSelectMode,
+			CommSel selectMode,
 			out string strReadData
 		)
 		{
@@ -465,7 +465,7 @@ namespace TorleLia
 
 			try
 			{
-				switch ( strSelectMode )
+				switch ( selectMode )
 				{
                     case CommSel.NCB232:
                         byte[] btSend1 = enc.GetBytes("C" + strWriteData + "\r");
@@ -609,14 +609,14 @@ namespace TorleLia
             return bResult;
         }
 
-        public bool GetLANCharacter(string strWriteData, CommSel strSelectMode)
+        public bool GetLANCharacter(string strWriteData, CommSel selectMode)
         {
             bool bResult = false;
 
             DtrEnable = true;
             RtsEnable = true;
 
-            switch (strSelectMode)
+            switch (selectMode)
             {
                 case CommSel.NCB232:
                     byte[] btSend1 = enc.GetBytes("C" + strWriteData + "\r");

@@ -249,7 +249,7 @@ namespace TorleLia
             return bRet;
         }
         //　QはBank番号
-        public bool SetAspectMode(int Another, int FunctionNum)
+        public bool SetAspectMode(int AspectMode, int FunctionNum)
         {
             bool bRet = false;
             string SENDMSG = "";
@@ -261,7 +261,7 @@ namespace TorleLia
             // The mode value shares item "Aa" with the aspect percentages. Codes -6 to 6 are
             // modes, and values of 7 or more in magnitude are percentages, as GetAspect decodes
             // them.
-            int aspectx = Another;
+            int aspectx = AspectMode;
 
             if (aspectx < -6) aspectx = -6;
             if (aspectx > 6) aspectx = 6;
@@ -1188,7 +1188,7 @@ namespace TorleLia
             SENDMSG += CMD_INPUT;
             SENDMSG += FunctionNum.ToString();
             SENDMSG += "Eb";
-            SENDMSG += Content.ToString();
+            SENDMSG += Content;
 
             // This uses MC.GetCharacter rather than SetParameter, and the text is sent as-is after
             // the item code with no sign prefix.
@@ -1393,7 +1393,7 @@ namespace TorleLia
         }
         
         //　QはBank番号
-        public bool SetStandard(int Scanning, int FunctionNum)
+        public bool SetStandard(int Standard, int FunctionNum)
         {
             bool bRet = false;
             string SENDMSG = "";
@@ -1403,7 +1403,7 @@ namespace TorleLia
             SENDMSG += "Fc";
 
             // There is no clamp, so any int the caller passes is formatted and sent.
-            int iParam = Scanning;
+            int iParam = Standard;
             if (iParam > 0)
             {
                 SENDMSG += "+";
@@ -2394,8 +2394,8 @@ namespace TorleLia
                 if (double.TryParse(OUTMSG.Substring(5, 5), out insetzoom))
                 {
                     // This inverts SetInputZoom: 0 -> 100.0 and +7000 -> 800.0.
-                    insetzoom = ((double)(insetzoom + 1000)) / 10;
-                    InputZoom = (double)insetzoom;
+                    insetzoom = (insetzoom + 1000) / 10;
+                    InputZoom = insetzoom;
                 }
                 else
                 {
@@ -2429,8 +2429,8 @@ namespace TorleLia
                 if (double.TryParse(OUTMSG.Substring(5, 5), out insethorizontal))
                 {
                     // The value is in tenths: +0500 -> 50.0.
-                    insethorizontal = ((double)(insethorizontal)) / 10;
-                    InputHorizontal = (double)insethorizontal;
+                    insethorizontal = insethorizontal / 10;
+                    InputHorizontal = insethorizontal;
                 }
                 else
                 {
@@ -2464,8 +2464,8 @@ namespace TorleLia
                 if (double.TryParse(OUTMSG.Substring(5, 5), out insetvertical))
                 {
                     // The value is in tenths: +0500 -> 50.0.
-                    insetvertical = ((double)(insetvertical)) / 10;
-                    InputVertical = (double)insetvertical;
+                    insetvertical = insetvertical / 10;
+                    InputVertical = insetvertical;
                 }
                 else
                 {
@@ -4008,8 +4008,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4037,8 +4036,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4066,8 +4064,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4096,8 +4093,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4126,8 +4122,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4156,8 +4151,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4185,8 +4179,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4216,8 +4209,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4245,8 +4237,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4274,8 +4265,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4351,7 +4341,7 @@ namespace TorleLia
             return bRet;
         }
         //KeyLockMode 
-        public bool SetKeyLockMode(int WipePatarn)
+        public bool SetKeyLockMode(int KeyLockMode)
         {
             bool bRet = false;
             string SENDMSG = "";
@@ -4360,8 +4350,8 @@ namespace TorleLia
             SENDMSG += CMD_FUNCTION;
             SENDMSG += "Cc";
 
-            // The parameter is named WipePatarn but carries the key-lock mode, clamped to 0..2.
-            int iParam = WipePatarn;
+            // The key-lock mode is clamped to 0..2.
+            int iParam = KeyLockMode;
             if (iParam < 0) iParam = 0;
             if (iParam > 2) iParam = 2;
 
@@ -4373,8 +4363,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4403,8 +4392,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4433,8 +4421,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4474,8 +4461,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int iOffset = iParam;
-            SENDMSG += iOffset.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4502,8 +4488,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4596,8 +4581,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4626,8 +4610,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4657,8 +4640,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4686,8 +4668,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4716,8 +4697,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4746,8 +4726,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4777,8 +4756,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4808,8 +4786,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int dat = iParam;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iParam.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -4903,8 +4880,7 @@ namespace TorleLia
             if (WipeNumTemp < 2) WipeNumTemp = 2;
             if (WipeNumTemp > 37) WipeNumTemp = 37;
 
-            int dat = WipeNumTemp;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += WipeNumTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
 
@@ -4932,8 +4908,7 @@ namespace TorleLia
             if (iTemp < 0) iTemp = 0;
             if (iTemp > 4) iTemp = 4;
 
-            int dat = iTemp;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
             bRet = MC.SetParameter(SENDMSG);
 
             return bRet;
@@ -4958,8 +4933,7 @@ namespace TorleLia
             if (iTemp < 0) iTemp = 0;
             if (iTemp > 4) iTemp = 4;
 
-            int dat = iTemp;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
             bRet = MC.SetParameter(SENDMSG);
 
             return bRet;
@@ -4983,8 +4957,7 @@ namespace TorleLia
             if (iTemp < 0) iTemp = 0;
             if (iTemp > 255) iTemp = 255;
 
-            int dat = iTemp;
-            SENDMSG += dat.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
             bRet = MC.SetParameter(SENDMSG);
 
             return bRet;
@@ -5011,8 +4984,7 @@ namespace TorleLia
                 if (Int32.TryParse(OUTMSG.Substring(5, 5), out GetRead))
                 {
                     // This inverts SetResolution's -1 offset, so "-0001" -> 0 and "+0015" -> 16.
-                    int iTemp = GetRead + 1;
-                    GetRead = iTemp;
+                    GetRead = GetRead + 1;
                 }
                 else
                 {
@@ -5529,7 +5501,7 @@ namespace TorleLia
                     // This subtracts the 100 that SetUnderScanOffsetSize adds and converts from
                     // tenths: +0100 -> 0.0, +0050 -> -5.0.
                     geturn = ((geturn - 100d) / 10d);
-                    GetRead = (double)geturn;
+                    GetRead = geturn;
                 }
                 else
                 {
@@ -5564,7 +5536,7 @@ namespace TorleLia
                 {
                     // The value is in tenths: +0050 -> 5.0.
                     geturn = ((geturn) / 10d);
-                    GetRead = (double)geturn;
+                    GetRead = geturn;
                 }
                 else
                 {
@@ -5599,7 +5571,7 @@ namespace TorleLia
                 {
                     // The value is in tenths: +0050 -> 5.0.
                     geturn = ((geturn) / 10d);
-                    GetRead = (double)geturn;
+                    GetRead = geturn;
                 }
                 else
                 {
@@ -6269,8 +6241,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6307,8 +6278,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6344,15 +6314,14 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
         }
 
         //下切り落とし調整
-        public bool SetTrimVerticalDown(double VerticalUp, int InputSelectNum, int PatternSelectNum)
+        public bool SetTrimVerticalDown(double VerticalDown, int InputSelectNum, int PatternSelectNum)
         {
             bool bRet = false;
             string SENDMSG = "";
@@ -6363,7 +6332,7 @@ namespace TorleLia
             SENDMSG += CMD_G;
 
             // The value is in tenths, ±100.0. Out of range returns false.
-            int iTemp = (int)(VerticalUp * 10);
+            int iTemp = (int)(VerticalDown * 10);
             if (iTemp < -1000)
             {
                 return bRet;
@@ -6381,8 +6350,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6455,8 +6423,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6492,8 +6459,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6529,8 +6495,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6593,8 +6558,7 @@ namespace TorleLia
                 }
             }
 
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6630,8 +6594,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6662,8 +6625,7 @@ namespace TorleLia
             {
                 SENDMSG += "+";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6695,8 +6657,7 @@ namespace TorleLia
             {
                 SENDMSG += "+";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6731,8 +6692,7 @@ namespace TorleLia
             {
                 SENDMSG += "0";
             }
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6755,8 +6715,7 @@ namespace TorleLia
                 return bRet;
             }
             SENDMSG += "+";
-            int offsettemp = iTemp;
-            SENDMSG += offsettemp.ToString("0000");
+            SENDMSG += iTemp.ToString("0000");
 
             bRet = MC.SetParameter(SENDMSG);
             return bRet;
@@ -6787,7 +6746,7 @@ namespace TorleLia
                 {
                     // This inverts SetZoomSize: 0 -> 100.0.
                     dTemp = ((dTemp + 1000d)/10);
-                    GetRead = (double)dTemp;
+                    GetRead = dTemp;
                 }
                 else
                 {
@@ -6821,8 +6780,8 @@ namespace TorleLia
                 if (double.TryParse(OUTMSG.Substring(5, 5), out dTemp))
                 {
                     // The value is in tenths.
-                    dTemp = (double)(dTemp / 10);
-                    GetRead = (double)dTemp;
+                    dTemp = dTemp / 10;
+                    GetRead = dTemp;
                 }
                 else
                 {
@@ -6855,8 +6814,8 @@ namespace TorleLia
                 double dTemp;
                 if (double.TryParse(OUTMSG.Substring(5, 5), out dTemp))
                 {
-                    dTemp = (double)(dTemp / 10);
-                    GetRead = (double)dTemp;
+                    dTemp = dTemp / 10;
+                    GetRead = dTemp;
                 }
                 else
                 {
@@ -6888,8 +6847,8 @@ namespace TorleLia
                 double dTemp;
                 if (double.TryParse(OUTMSG.Substring(5, 5), out dTemp))
                 {
-                    dTemp = (double)(dTemp / 10);
-                    GetRead = (double)dTemp;
+                    dTemp = dTemp / 10;
+                    GetRead = dTemp;
                 }
                 else
                 {
@@ -6921,8 +6880,8 @@ namespace TorleLia
                 double dTemp;
                 if (double.TryParse(OUTMSG.Substring(5, 5), out dTemp))
                 {
-                    dTemp = (double)(dTemp / 10);
-                    GetRead = (double)dTemp;
+                    dTemp = dTemp / 10;
+                    GetRead = dTemp;
                 }
                 else
                 {
@@ -6955,8 +6914,8 @@ namespace TorleLia
                 double dTemp;
                 if (double.TryParse(OUTMSG.Substring(5, 5), out dTemp))
                 {
-                    dTemp = (double)(dTemp / 10);
-                    GetRead = (double)dTemp;
+                    dTemp = dTemp / 10;
+                    GetRead = dTemp;
                 }
                 else
                 {
@@ -6989,8 +6948,8 @@ namespace TorleLia
                 double dTemp;
                 if (double.TryParse(OUTMSG.Substring(5, 5), out dTemp))
                 {
-                    dTemp = (double)(dTemp / 10);
-                    GetRead = (double)dTemp;
+                    dTemp = dTemp / 10;
+                    GetRead = dTemp;
                 }
                 else
                 {
@@ -7412,10 +7371,10 @@ namespace TorleLia
         {
             bool bRet = false;
 
-            string SENDMSG = "";
+            string OUTMSG = "";
             // The caller's text is sent unmodified, and the reply goes straight back in GetRead.
-            bRet = MC.GetParameter(SendMSG, out SENDMSG);
-            GetRead = SENDMSG;
+            bRet = MC.GetParameter(SendMSG, out OUTMSG);
+            GetRead = OUTMSG;
             
             // The exchange result is overwritten, so this method always returns true. Callers must
             // judge success from GetRead.
