@@ -22,7 +22,7 @@ namespace TorleLia
 		{
 			// Resets all four input screen patterns before anything is read, so stale values never
 			// survive a reconnect.
-			bool HaveInputCard;
+			bool bLinkOk;
 			int Num = 0;
 			string sVer = "";
 
@@ -32,12 +32,12 @@ namespace TorleLia
 			}
 
 			//VT4よりバージョンを取得し表示のする--------------------------------
-			HaveInputCard = mvt4.ReadVersion(out InputBoard[0], out InputBoard[1],
+			bLinkOk = mvt4.ReadVersion(out InputBoard[0], out InputBoard[1],
 					out InputBoard[2], out InputBoard[3], out OutputBoard, out sVer);
 
 			// ReadVersion returning true is taken as the link being up. The false branch runs the
 			// offline path and shows the last stored data.
-			if(HaveInputCard)		//リンクOK
+			if(bLinkOk)		//リンクOK
 			{
 				InputBoardChange();
 				MIXVT4Data.OutputPicture.OutputBoard = OutputBoard;
@@ -120,7 +120,7 @@ namespace TorleLia
 					}
 				}
 				
-				HaveInputCard = mvt4.GetPatarn(out Num);		//VT4よりパターン番号を取得し表示する
+				bLinkOk = mvt4.GetPatarn(out Num);		//VT4よりパターン番号を取得し表示する
 				int PatternNum = Num;
 				iPatternSelect = iPatternSelect1 = Num;
 				// Pattern 0 has its own button. Patterns 1 and up map to radPatturnNum[Num-1].
@@ -407,7 +407,7 @@ namespace TorleLia
 				}
 				// Mode 0 is automatic aspect, so the auto sub-mode is read from the device. Any
 				// fixed mode clears AutoAspectMode to 0.
-				if(Mode == 0)
+				if(Mode == (int) enAspectMode.ASPECT_AUTO)
 				{
 					rt = mvt4.GetAutoAspect(i+1, out Num);
 					if(rt)
@@ -511,7 +511,7 @@ namespace TorleLia
 						MoveVertical1 != MoveVertical ||
 						iInputSelect1 != iInputSelect)
 					{
-						Thread.Sleep(CursorBorderDefault);
+						Thread.Sleep(10);
 					}
 				}		    
 				radInputNum[aiNum[i]].Checked = true;            
@@ -566,7 +566,7 @@ namespace TorleLia
 						for(;iRetry<=iMaxRetry;iRetry++)
 						{
 							rt = mvt4.SetPattern(0);
-							Thread.Sleep(CursorBorderDefault);
+							Thread.Sleep(10);
 							if(rt)
 							{
 								break;
@@ -580,7 +580,7 @@ namespace TorleLia
 
 						while(bCommAction)      //処理中待ち
 						{
-							Thread.Sleep(CursorBorderDefault);
+							Thread.Sleep(10);
 						}
 						bCommEnable = true;       //周期読出しスタート
 					}
@@ -618,7 +618,7 @@ namespace TorleLia
 					for(;iRetry<=iMaxRetry;iRetry++)
 					{
 						rt = mvt4.SetPattern(conpaturn);
-						Thread.Sleep(CursorBorderDefault);
+						Thread.Sleep(10);
 						if(rt)
 						{
 							break;
@@ -630,7 +630,7 @@ namespace TorleLia
 
 					while(bCommAction)      //処理中待ち
 					{
-						Thread.Sleep(CursorBorderDefault);
+						Thread.Sleep(10);
 					}
 					bCommEnable = true;       //周期読出しスタート
 
@@ -640,7 +640,7 @@ namespace TorleLia
 						// Reads back which input the device made current for the new pattern. The
 						// value is 1-based, as used below.
 						rt = mvt4.GetInputNumSelection(out coninput);  //番号
-						Thread.Sleep(CursorBorderDefault);
+						Thread.Sleep(10);
 						if(rt)
 						{
 							break;
@@ -737,7 +737,7 @@ namespace TorleLia
 				bCommEnable = false;
 				while(bCommAction)
 				{
-					Thread.Sleep(CursorBorderDefault);
+					Thread.Sleep(10);
 				}
 
 				InputPatternData(iPatternSelect);
@@ -810,11 +810,11 @@ namespace TorleLia
 					{
 						// Aspect modes 7 and 8 are set by sending the vertical or horizontal ratio
 						// instead of a mode code.
-						if(AspectMode == 7) 
+						if(AspectMode == (int) enAspectMode.ASPECT_VERTICAL) 
 						{
 							mvt4.SetVAspect(AspectV, iInputSelect);
 						}
-						else if(AspectMode == 8) 
+						else if(AspectMode == (int) enAspectMode.ASPECT_HORIZONTAL) 
 						{
 							mvt4.SetHAspect(AspectH, iInputSelect);
 						}
@@ -831,7 +831,7 @@ namespace TorleLia
 					{
 						// A ratio below 20, or one outside its matching mode, is not sent, but it
 						// is still recorded as seen.
-						if(dSend >= 20 && AspectMode == 7 )
+						if(dSend >= 20 && AspectMode == (int) enAspectMode.ASPECT_VERTICAL )
 						{
 							mvt4.SetVAspect(dSend, iInputSelect);
 						}						
@@ -840,7 +840,7 @@ namespace TorleLia
 					dSend = AspectH;
 					if(iAspectH != dSend)                      //アスペクト比率H
 					{
-						if(dSend >= 20 && AspectMode == 8)
+						if(dSend >= 20 && AspectMode == (int) enAspectMode.ASPECT_HORIZONTAL)
 						{							 
 							mvt4.SetHAspect(dSend, iInputSelect);
 						}						

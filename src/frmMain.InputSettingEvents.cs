@@ -16,7 +16,7 @@ namespace TorleLia
 		/// </summary>
 		private bool LoadDMA(string fileName)
 		{
-			bool estResult = false;
+			bool bResult = false;
 			ProgressDialog frmPd = new ProgressDialog();
 			string saveData;
 
@@ -30,7 +30,7 @@ namespace TorleLia
 
 			if (!File.Exists(fileName)) {
 				frmPd.Close();
-				return estResult;
+				return bResult;
 			}
 			XmlDocument xmlDom = new XmlDocument();
 			xmlDom.Load(fileName);
@@ -54,13 +54,13 @@ namespace TorleLia
 					if (!mvt4.WriteMemory(index, saveData)) {
 						frmPd.Close();
 						MessageBox.Show("通信に失敗しました。", "Error Message", MessageBoxButtons.OK, MessageBoxIcon.Stop);
-						return estResult;
+						return bResult;
 					}
 				}
 			}
 			frmPd.Close();
-			estResult = true;
-			return estResult;
+			bResult = true;
+			return bResult;
 		}
 		/// <summary>
 		/// Pushes the stored settings to the unit in this order: the 8 patterns, then the 4 input
@@ -112,15 +112,15 @@ namespace TorleLia
 			for (int iInput = 0; iInput < 4; iInput++) {
 				// Modes 0 to 6 are sent as a mode number, 7 as a vertical ratio and 8 as a
 				// horizontal ratio from AspectHV.
-				if (MIXVT4Data.InputPicture[iInput].AspectMode <= 6) {
+				if (MIXVT4Data.InputPicture[iInput].AspectMode <= (int) enAspectMode.ASPECT_16_10) {
 					if (result) {
 						result = mvt4.SetAspectMode(MIXVT4Data.InputPicture[iInput].AspectMode, iInput + 1);
 					}
-				} else if (MIXVT4Data.InputPicture[iInput].AspectMode == 7) {
+				} else if (MIXVT4Data.InputPicture[iInput].AspectMode == (int) enAspectMode.ASPECT_VERTICAL) {
 					if (result) {
 						result = mvt4.SetVAspect(MIXVT4Data.InputPicture[iInput].AspectHV, iInput + 1);
 					}
-				} else if (MIXVT4Data.InputPicture[iInput].AspectMode == 8) {
+				} else if (MIXVT4Data.InputPicture[iInput].AspectMode == (int) enAspectMode.ASPECT_HORIZONTAL) {
 					if (result) {
 						result = mvt4.SetHAspect(MIXVT4Data.InputPicture[iInput].AspectHV, iInput + 1);
 					}
@@ -178,10 +178,9 @@ namespace TorleLia
 				// background exchange finish before auto setup takes the line.
 				bCommEnable = false;
 				while (bCommAction) {
-					Thread.Sleep(CursorBorderDefault);
+					Thread.Sleep(10);
 				}
-				bool tf = mvt4.AutoSetup(nPatNo);
-				if (tf) {
+				if (mvt4.AutoSetup(nPatNo)) {
 					bool status;
 					// Polls until the unit reports the auto setup for this pattern is no longer
 					// busy. There is no timeout, so a unit that stays busy holds the UI thread
@@ -230,7 +229,7 @@ namespace TorleLia
 				if (comChk) {
 					break;
 				}
-				Thread.Sleep(CursorBorderDefault);
+				Thread.Sleep(10);
 			}
 			// fail reaches failEnd only when no attempt succeeded. The cycle thread's mode still
 			// follows the tab, as below, for when オン brings the link back on this tab.
@@ -281,7 +280,7 @@ namespace TorleLia
 			// the 5-try loops.
 			for (; fail <= failEnd; fail++) {
 				comChk = mvt4.SetPattern(0);
-				Thread.Sleep(CursorBorderDefault);
+				Thread.Sleep(10);
 				if (comChk) {
 					break;
 				}
@@ -291,7 +290,7 @@ namespace TorleLia
 			// starts from an idle line.
 			bCommEnable = false;
 			while (bCommAction) {
-				Thread.Sleep(CursorBorderDefault);
+				Thread.Sleep(10);
 			}
 			bCommEnable = true;
 			if (tabScreen.SelectedTab == tabInputSetting) {
@@ -339,7 +338,7 @@ namespace TorleLia
 					if (comChk) {
 						break;
 					}
-					Thread.Sleep(CursorBorderDefault);
+					Thread.Sleep(10);
 				}
 				conpaturn = iPatternSelect;
 			}
@@ -485,13 +484,13 @@ namespace TorleLia
 		}
 		private void numInputAspectRatio2_ValueChanged(object sender, System.EventArgs e)
 		{
-			if (cboInputAspectRatio2.SelectedIndex == 7) {
+			if (cboInputAspectRatio2.SelectedIndex == (int) enAspectMode.ASPECT_VERTICAL) {
 				// Mode 7 scales height by the percentage. For example, panel 400x300 at 150 gives
 				// 400 / 450 = 0.889.
 				MIXVT4Data.InputPicture[iInputSelect - 1].AspectRatio = pnlOutputImage.Width / (pnlOutputImage.Height * (double)numInputAspectRatio2.Value / 100);
 				AspectV = (double)numInputAspectRatio2.Value;
 				MIXVT4Data.InputPicture[iInputSelect - 1].AspectHV = AspectV;
-			} else if (cboInputAspectRatio2.SelectedIndex == 8) {
+			} else if (cboInputAspectRatio2.SelectedIndex == (int) enAspectMode.ASPECT_HORIZONTAL) {
 				// Mode 8 scales width by the percentage. For example, panel 400x300 at 150 gives
 				// 600 / 300 = 2.0.
 				MIXVT4Data.InputPicture[iInputSelect - 1].AspectRatio = pnlOutputImage.Width * (double)numInputAspectRatio2.Value / 100 / pnlOutputImage.Height;
@@ -674,7 +673,7 @@ namespace TorleLia
 		private void cboOnScreen_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetOnScrean((int)cboOnScreen.SelectedIndex, iInputSelect);
+				mvt4.SetOnScrean(cboOnScreen.SelectedIndex, iInputSelect);
 			}
 		}
 		private void nudOnScreenH_ValueChanged(object sender, EventArgs e)
@@ -701,37 +700,37 @@ namespace TorleLia
 		private void cboOnScreenFontSize_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetCharacterSize((int)cboOnScreenFontSize.SelectedIndex, iInputSelect);
+				mvt4.SetCharacterSize(cboOnScreenFontSize.SelectedIndex, iInputSelect);
 			}
 		}
 		private void cboOnScreenFontColor_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetCharacterColor((int)cboOnScreenFontColor.SelectedIndex, iInputSelect);
+				mvt4.SetCharacterColor(cboOnScreenFontColor.SelectedIndex, iInputSelect);
 			}
 		}
 		private void cboOnScreenFontBack_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetCharacterBackground((int)cboOnScreenFontBack.SelectedIndex, iInputSelect);
+				mvt4.SetCharacterBackground(cboOnScreenFontBack.SelectedIndex, iInputSelect);
 			}
 		}
 		private void cboSeamless_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetSeamless((int)cboSeamless.SelectedIndex, iInputSelect);
+				mvt4.SetSeamless(cboSeamless.SelectedIndex, iInputSelect);
 			}
 		}
 		private void cboAutoSetup_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetAuto((int)cboAutoSetup.SelectedIndex, iInputSelect);
+				mvt4.SetAuto(cboAutoSetup.SelectedIndex, iInputSelect);
 			}
 		}
 		private void cboAutoSetupThreshold_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetStandard((int)cboAutoSetupThreshold.SelectedIndex, iInputSelect);
+				mvt4.SetStandard(cboAutoSetupThreshold.SelectedIndex, iInputSelect);
 			}
 		}
 		private void nudOverScan_ValueChanged(object sender, EventArgs e)
@@ -743,7 +742,7 @@ namespace TorleLia
 		private void cbo54Aspect_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetAspectRatio((int)cbo54Aspect.SelectedIndex, iInputSelect);
+				mvt4.SetAspectRatio(cbo54Aspect.SelectedIndex, iInputSelect);
 			}
 		}
 		private void nudROffset_ValueChanged(object sender, EventArgs e)
@@ -773,7 +772,7 @@ namespace TorleLia
 		private void cboFilm_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetFilmMode((int)cboFilm.SelectedIndex, iInputSelect);
+				mvt4.SetFilmMode(cboFilm.SelectedIndex, iInputSelect);
 			}
 		}
 		private void nudOptionSW_ValueChanged(object sender, EventArgs e)
@@ -785,7 +784,7 @@ namespace TorleLia
 		private void cboEDID_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable) {
-				mvt4.SetOption((int)cboEDID.SelectedIndex, iInputSelect);
+				mvt4.SetOption(cboEDID.SelectedIndex, iInputSelect);
 			}
 		}
 		private void nudCableEQ_ValueChanged(object sender, EventArgs e)
@@ -916,13 +915,13 @@ namespace TorleLia
 		private void cboOutSync_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable && !flgInit) {
-				mvt4.SetSignal((int)cboOutSync.SelectedIndex);
+				mvt4.SetSignal(cboOutSync.SelectedIndex);
 			}
 		}
 		private void cboOutAnalog_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			if (bCommEnable && !flgInit) {
-				mvt4.SetAnalogueSignal((int)cboOutAnalog.SelectedIndex);
+				mvt4.SetAnalogueSignal(cboOutAnalog.SelectedIndex);
 			}
 		}
 		private void nudOutSyncHOffset_ValueChanged(object sender, EventArgs e)

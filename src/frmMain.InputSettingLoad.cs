@@ -29,7 +29,7 @@ namespace TorleLia
             // GetAspect gives the mode 0..8 itself; for 7 (vertical) and 8 (horizontal) dRetSize is
             // the percentage, shown in both ratio boxes so that what is sent back is the unit's.
             this.cboInputAspectRatio2.SelectedIndex = iRetAspect;
-            if (iRetAspect >= 7)
+            if (iRetAspect >= (int) enAspectMode.ASPECT_VERTICAL)
             {
                 this.numInputAspectRatio.Value = (decimal)dRetSize;
                 this.numInputAspectRatio2.Value = (decimal)dRetSize;
@@ -423,8 +423,8 @@ namespace TorleLia
             if (this.mvt4.GetInputTrimLeft(this.iInputSelect, out iRetNoArr) == true)
             {
                 // Decimal division keeps the fraction. Integer division here would drop it, so a
-                // reply that is not a multiple of CursorBorderDefault would lose its remainder.
-                decimal decRet = (decimal)iRetNoArr / CursorBorderDefault;
+                // reply that is not a multiple of 10 would lose its remainder.
+                decimal decRet = (decimal)iRetNoArr / 10;
                 // The converted value, not the raw device count, must fit the trim control's
                 // range.
                 if (this.nudHTrimL.Minimum <= decRet && decRet <= this.nudHTrimL.Maximum)                 
@@ -447,7 +447,7 @@ namespace TorleLia
             // RR問い合わせ
             if (this.mvt4.GetInputTrimRight(this.iInputSelect, out iRetNoArr) == true)
             {
-                decimal decRet = (decimal)iRetNoArr / CursorBorderDefault;
+                decimal decRet = (decimal)iRetNoArr / 10;
                 if (this.nudHTrimR.Minimum <= decRet && decRet <= this.nudHTrimR.Maximum)
                 {
                     this.nudHTrimR.Value = decRet;
@@ -467,7 +467,7 @@ namespace TorleLia
             // RU問い合わせ
             if (this.mvt4.GetInputTrimUp(this.iInputSelect, out iRetNoArr) == true)
             {
-                decimal decRet = (decimal)iRetNoArr / CursorBorderDefault;
+                decimal decRet = (decimal)iRetNoArr / 10;
                 if (this.nudVTrimU.Minimum <= decRet && decRet <= this.nudVTrimU.Maximum)
                 {
                     this.nudVTrimU.Value = decRet;
@@ -487,7 +487,7 @@ namespace TorleLia
             // RD問い合わせ
             if (this.mvt4.GetInputTrimDown(this.iInputSelect, out iRetNoArr) == true)
             {
-                decimal decRet = (decimal)iRetNoArr / CursorBorderDefault;
+                decimal decRet = (decimal)iRetNoArr / 10;
                 if (this.nudVTrimD.Minimum <= decRet && decRet <= this.nudVTrimD.Maximum)
                 {
                     this.nudVTrimD.Value = decRet;

@@ -205,7 +205,7 @@ namespace TorleLia
 					{
 						this.mvt4.SetInitialization();
 						this.ViewCommStatus(false);
-					};
+					}
 				}
 			}
 		}
@@ -656,12 +656,12 @@ namespace TorleLia
 
 			// A share is bar/255 and B share is the rest. Example: bar 191 shows A 74.9% and B
 			// 25.1%.
-			double fva = (double) ((((double) this.tbarFader.Value) / 255.0) * 100.0);
-			double fvb = (double) ((255.0 - ((double) this.tbarFader.Value)) / 255.0) * 100.0;
+			double fva = this.tbarFader.Value / 255.0 * 100.0;
+			double fvb = (255.0 - this.tbarFader.Value) / 255.0 * 100.0;
 			this.lblFaderInputBusA.Text = fva.ToString("f1") + "%";
 			this.lblFaderInputBusB.Text = fvb.ToString("f1") + "%";
 			this.lblFaderLevel.Text = this.fadn.ToString();
-			rate = (double) (((double) this.tbarFader.Value) / 255.0);
+			rate = this.tbarFader.Value / 255.0;
 			// Each bus index 0..4 has a fixed pastel colour; an index outside 0..4 leaves the
 			// default empty colour in place.
 			switch (this.nbusA)

@@ -268,9 +268,9 @@ namespace TorleLia
             else
             {
                 flgInit = false;
-                // On a failed read the transition time falls back to CursorBorderDefault rather
+                // On a failed read the transition time falls back to 10 rather
                 // than 0.
-                nudOutTran.Value = CursorBorderDefault;
+                nudOutTran.Value = 10;
                 flgInit = true;
             }
             if (this.mvt4.GetWipePatarn(out iStatus))

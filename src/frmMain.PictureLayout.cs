@@ -372,7 +372,7 @@ namespace TorleLia
 			int itmpAuto = 0;
 			double tmpAspect = 1.0;
 
-			if (index == 8 || index == 7)
+			if (index == (int) enAspectMode.ASPECT_HORIZONTAL || index == (int) enAspectMode.ASPECT_VERTICAL)
 			{
 				this.numInputAspectRatio.Enabled = true;
 				this.numInputAspectRatio2.Enabled = true;
@@ -382,7 +382,7 @@ namespace TorleLia
 				this.numInputAspectRatio.Enabled = false;
 				this.numInputAspectRatio2.Enabled = false;
 			}
-			if (index == 0)
+			if (index == (int) enAspectMode.ASPECT_AUTO)
 			{
 				this.txtAuto.Visible = true;
 				txtRatio.Visible = true;
@@ -396,7 +396,7 @@ namespace TorleLia
 					// is set again afterwards.
 					while (bCommAction)
 					{
-						System.Threading.Thread.Sleep(CursorBorderDefault);
+						System.Threading.Thread.Sleep(10);
 					}
 					if (mvt4.GetAutoAspect(iInputSelect, out itmpAuto))
 					{
@@ -438,11 +438,10 @@ namespace TorleLia
 				case enAspectMode.ASPECT_VERTICAL:
 					if (AspectMode != MIXVT4Data.InputPicture[iInputSelect - 1].AspectMode)
 					{
-						// new decimal(995,0,0,false,1) is 99.5. It is only reset when the chosen
-						// mode differs from the one stored for this input, so reselecting the same
-						// mode keeps the user's value.
-						numInputAspectRatio.Value = new decimal(995,0,0,false,1);
-						numInputAspectRatio2.Value = new decimal(995,0,0,false,1);
+						// The ratio is reset to 99.5 only when the chosen mode differs from the one
+						// stored for this input, so reselecting the same mode keeps the user's value.
+						numInputAspectRatio.Value = 99.5m;
+						numInputAspectRatio2.Value = 99.5m;
 					}
 
 					// Vertical mode shrinks the height by a percentage of the output panel. For
@@ -455,8 +454,8 @@ namespace TorleLia
 				case enAspectMode.ASPECT_HORIZONTAL:
 					if (AspectMode != MIXVT4Data.InputPicture[iInputSelect - 1].AspectMode)
 					{
-						numInputAspectRatio.Value = new decimal(995,0,0,false,1);
-						numInputAspectRatio2.Value = new decimal(995,0,0,false,1);
+						numInputAspectRatio.Value = 99.5m;
+						numInputAspectRatio2.Value = 99.5m;
 					}
 
 					// Horizontal mode shrinks the width instead. For example, a 400x300 panel at
@@ -571,7 +570,7 @@ namespace TorleLia
 				bCommEnable = false;
 				while (bCommAction)
 				{
-					System.Threading.Thread.Sleep(CursorBorderDefault);
+					System.Threading.Thread.Sleep(10);
 				}
 				if (InitialUpdate())
 				{
@@ -728,7 +727,7 @@ namespace TorleLia
 				// cycle thread sends them under that pattern's number before the number changes.
 				while (ZoomSize1 != ZoomSize || MoveHorizontal1 != MoveHorizontal || MoveVertical1 != MoveVertical)
 				{
-					System.Threading.Thread.Sleep(CursorBorderDefault);
+					System.Threading.Thread.Sleep(10);
 				}
 			}
 			iPatternSelect = radPattern.TabIndex;
@@ -737,7 +736,7 @@ namespace TorleLia
 				// Pattern 0 and pattern 9 do not update the save number or backup selection.
 				if (iPatternSelect > 0 && iPatternSelect != 9)
 				{
-					numSaveNum.Value = (decimal) iPatternSelect;
+					numSaveNum.Value = iPatternSelect;
 					cboPSBackUp.SelectedIndex = iPatternSelect - 1;
 				}
 				if (bCommEnable)
@@ -747,13 +746,13 @@ namespace TorleLia
 					// pattern is read.
 					while (iPatternSelect != iPatternSelect1)
 					{
-						System.Threading.Thread.Sleep(CursorBorderDefault);
+						System.Threading.Thread.Sleep(10);
 					}
 					System.Threading.Thread.Sleep(150); // Wait for input select action
 					bCommEnable = false;
 					while (bCommAction)
 					{
-						System.Threading.Thread.Sleep(CursorBorderDefault);
+						System.Threading.Thread.Sleep(10);
 					}
 					// bCommEnable is only restored when the pattern read succeeds. After a failure
 					// it stays off.
@@ -867,7 +866,7 @@ namespace TorleLia
 			decimal decMoveHorizontal = new decimal();
 			decimal decMoveVertical = new decimal();
 
-			if (numInputZoom.Value > new decimal(100))
+			if (numInputZoom.Value > 100m)
 			{
 				// Above 100 % zoom, ±100 puts the picture centre half a grip outside the panel
 				// edge. At or below 100 %, the centre at a panel edge reads ±50. Results are
@@ -881,23 +880,23 @@ namespace TorleLia
 				decMoveVertical = (decimal) (((double) pntCenter.Y / pnlOutputImage.Height - 0.5) * 100);
 			}
 
-			if (decMoveHorizontal > new decimal(100))
+			if (decMoveHorizontal > 100m)
 			{
-				decMoveHorizontal = new decimal(100);
+				decMoveHorizontal = 100m;
 			}
-			if (decMoveHorizontal < new decimal(-100))
+			if (decMoveHorizontal < -100m)
 			{
-				decMoveHorizontal = new decimal(-100);
+				decMoveHorizontal = -100m;
 			}
 			numInputHorizontal.Value = Math.Round(decMoveHorizontal, 1);
 
-			if (decMoveVertical > new decimal(100))
+			if (decMoveVertical > 100m)
 			{
-				decMoveVertical = new decimal(100);
+				decMoveVertical = 100m;
 			}
-			if (decMoveVertical < new decimal(-100))
+			if (decMoveVertical < -100m)
 			{
-				decMoveVertical = new decimal(-100);
+				decMoveVertical = -100m;
 			}
 			numInputVertical.Value = Math.Round(decMoveVertical, 1);
 		}
@@ -910,7 +909,7 @@ namespace TorleLia
 				decimal decAspectData = (decimal) ((double) ImageSize.Width / (ImageSize.Height * MIXVT4Data.OutputPicture.AspectRatio) * 100);
 				// Rounds to 0.5 steps and then limits to the control's range. For example, 73.3
 				// becomes 146.6, then 147, then 73.5.
-				decAspectData = Math.Round(decAspectData * new decimal(2)) / new decimal(2);
+				decAspectData = Math.Round(decAspectData * 2m) / 2m;
 				if (decAspectData < numInputAspectRatio.Minimum)
 				{
 					decAspectData = numInputAspectRatio.Minimum;
@@ -924,7 +923,7 @@ namespace TorleLia
 			if (AspectMode == (int) enAspectMode.ASPECT_VERTICAL)
 			{
 				decimal decAspectData = (decimal) (ImageSize.Height / (ImageSize.Width / MIXVT4Data.OutputPicture.AspectRatio) * 100);
-				decAspectData = Math.Round(decAspectData * new decimal(2)) / new decimal(2);
+				decAspectData = Math.Round(decAspectData * 2m) / 2m;
 				if (decAspectData < numInputAspectRatio.Minimum)
 				{
 					decAspectData = numInputAspectRatio.Minimum;

@@ -291,7 +291,7 @@ namespace TorleLia
                 cboOutputScreen.SelectedIndex = MIXVT4Data.OutputPicture.ResolutionMode;
                 OutputScreenSizeChange();
                 numWipe.Value = MIXVT4Data.OutputPicture.WipePattern;
-                numTran.Value = (decimal)MIXVT4Data.OutputPicture.TransitionTime;
+                numTran.Value = MIXVT4Data.OutputPicture.TransitionTime;
                 (new RadioButton[3] { radCUT, radMIX, radWIPE })[MIXVT4Data.OutputPicture.TransitionMode].Checked = true;
 
                 if (!Initial)
@@ -493,7 +493,7 @@ namespace TorleLia
                         cboOutputScreen.SelectedIndex = MIXVT4Data.OutputPicture.ResolutionMode;
                         OutputScreenSizeChange();
                         numWipe.Value = MIXVT4Data.OutputPicture.WipePattern;
-                        numTran.Value = (decimal)MIXVT4Data.OutputPicture.TransitionTime;
+                        numTran.Value = MIXVT4Data.OutputPicture.TransitionTime;
                         (new RadioButton[3] { radCUT, radMIX, radWIPE })[MIXVT4Data.OutputPicture.TransitionMode].Checked = true;
                         radPatturnnum2.Checked = true;
                         radPatturnnum1.Checked = true;

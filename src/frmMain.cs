@@ -511,8 +511,7 @@ namespace TorleLia
         /// </summary>
         const int iGripWidth = 5;						// 移動位置を表す四角の幅
         /// <summary>
-        /// This is the default cursor border. It is also the starting value of AdjustPosition
-        /// through the cast below.
+        /// This is the default cursor border.
         /// </summary>
         const int CursorBorderDefault = 10;	// Cursorの変更箇所(初期値)
 
@@ -531,10 +530,10 @@ namespace TorleLia
         Point InitOutputScreenPoint;
         Size InitOutputScreenSize;
         /// <summary>
-        /// This starts as CursorBorderDefault cast to the enum. 10 names no grip direction, so no
-        /// test of a direction is true until this field is assigned again.
+        /// This starts as GripAdjust.Default, so no grip direction is selected until a press on the
+        /// grip sets one.
         /// </summary>
-        GripAdjust AdjustPosition = (GripAdjust)CursorBorderDefault;
+        GripAdjust AdjustPosition = GripAdjust.Default;
         /// <summary>
         /// This label is moved to show the fader position. It is separate from lblInputImage so
         /// fader and layout dragging don't share state.
@@ -589,8 +588,8 @@ namespace TorleLia
         private double AspectV = 0;		// アスペクト垂直
         private double AspectH = 0;		// アスペクト水平
         /// <summary>
-        /// The fields ending in 1 are a second copy of pattern, input, zoom and shift. They are
-        /// kept apart from the unsuffixed ones and are not linked by any shown code.
+        /// The fields ending in 1 are copies of pattern, input, zoom and shift as last sent.
+        /// CycleComm sends a value when it differs from its copy and then updates the copy.
         /// </summary>
         private int iPatternSelect1 = 0;	// パターン選択
         private int iInputSelect1 = 0;		// 入力選択
