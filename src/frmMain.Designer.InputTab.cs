@@ -11,7 +11,7 @@ namespace TorleLia
     public partial class frmMain : Form
     {
         /// <summary>
-        /// Decimal int arrays: {1,0,65536,0} is 0.1, and -2147483648 as the last word makes
+        /// Decimal int arrays: {1,0,0,65536} is 0.1, and -2147483648 as the last word makes
         /// {30,0,0,...} -30.
         /// </summary>
         private void InitializeComponentPart3()
@@ -19,7 +19,7 @@ namespace TorleLia
             //
             // gboInputOther
             //
-            gboInputOther.Text = "その他の設定";
+            this.gboInputOther.Text = "その他の設定";
 
             // 
             // cboAutoSetupThreshold

@@ -19,8 +19,8 @@ namespace TorleLia
 			//Windows フォーム デザイナを使って変更してください。
 			//コード エディタを使って変更しないでください。
 			
-		cboPSBackUp.FormattingEnabled = true;
-			cboPSBackUp.Items.AddRange(new object[] {
+			this.cboPSBackUp.FormattingEnabled = true;
+			this.cboPSBackUp.Items.AddRange(new object[] {
 				"1",
 				"2",
 				"3",

@@ -13,7 +13,7 @@ using Xunit;
 namespace TorleLia.Tests
 {
     /// <summary>
-    /// Issue 7: the File menu, the レイアウト調整 tab and the ライブ・コントロール tab, each job run
+    /// The File menu, the レイアウト調整 tab and the ライブ・コントロール tab, each job run
     /// as a user runs it against the stand-in; afterwards the stand-in holds what the screen shows.
     /// </summary>
     [Collection("form")]

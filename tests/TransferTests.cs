@@ -7,7 +7,7 @@ using Xunit;
 namespace TorleLia.Tests
 {
     /// <summary>
-    /// Issue 6: the jobs that run under the progress dialog (DMA read and write on the
+    /// The jobs that run under the progress dialog (DMA read and write on the
     /// ライブ・コントロール tab, sending a layout after ファイルを開く), run against the stand-in.
     /// </summary>
     [Collection("form")]
