@@ -126,12 +126,18 @@ namespace TorleLia.Tests
             });
         }
 
-        /// <summary>Types a path into the open file dialog and presses its Open / Save button.</summary>
+        /// <summary>
+        /// Moves the open file dialog to the path's folder, types the path and presses its Open /
+        /// Save button. Mono's dialog refuses any name while its own folder (the one it remembers
+        /// from an earlier run, or ~/Desktop) is gone, so the folder is changed first.
+        /// </summary>
         public void ChooseFile(string path)
         {
             Form box = Dialog(o => o.GetType().Name == "DialogForm");
             Ui(() =>
             {
+                ListView view = box.Controls.OfType<ListView>().First();
+                view.GetType().GetMethod("ChangeDirectory", new[] { typeof(object), typeof(string) }).Invoke(view, new object[] { null, Path.GetDirectoryName(path) });
                 box.Controls.OfType<ComboBox>().First(c => c.GetType() == typeof(ComboBox) && c.DropDownStyle == ComboBoxStyle.DropDown).Text = path;
                 box.Controls.OfType<Button>().First(b => b.Text == "Open" || b.Text == "Save").PerformClick();
             });
